@@ -617,4 +617,49 @@ public partial class SelectArmy : MonoBehaviour
 			GUI.DrawTexture(new Rect(205, -2, 92, 92), bomb_portrait);
 		}
 	}
+
+	/// <summary>
+	/// Slots 2 to 6 draw their portraits as Render_count1 draws slot 1, each 5 pixels right of its
+	/// own slot button (x 304, 410, 515, 620, 730).
+	/// </summary>
+	public virtual void Render_count2 ()
+	{
+		Render_slot(count_2, 309);
+	}
+
+	public virtual void Render_count3 ()
+	{
+		Render_slot(count_3, 415);
+	}
+
+	public virtual void Render_count4 ()
+	{
+		Render_slot(count_4, 520);
+	}
+
+	public virtual void Render_count5 ()
+	{
+		Render_slot(count_5, 625);
+	}
+
+	public virtual void Render_count6 ()
+	{
+		Render_slot(count_6, 735);
+	}
+
+	/// <summary>
+	/// The portrait of a slot id, by the same mapping as Render_count1: ids 1-24 are units and
+	/// 70-74 tools; -1 or any other id draws nothing.
+	/// </summary>
+	void Render_slot (int id, float x)
+	{
+		Texture2D[] units = { knight_b1, archer_b1, axe_b1, long_b1, bacamarte_b1, bolas_b1, knight_b2, knight_b3,
+			knight_b4, knight_b5, archer_b2, archer_b3, axe_b2, axe_b3, axe_b4, axe_b5, long_b2, long_b3,
+			bacamarte_b2, bacamarte_b3, bacamarte_b4, bolas_b2, bolas_b3, bolas_b4 };
+		Texture2D[] tools = { hand_pick_portrait, Rock_portrait, torno_portrait, water_portrait, bomb_portrait };
+		Texture2D portrait = id >= 1 && id <= 24 ? units[id - 1] : id >= 70 && id <= 74 ? tools[id - 70] : null;
+		if (portrait != null) {
+			GUI.DrawTexture(new Rect(x, -2, 92, 92), portrait);
+		}
+	}
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class SelectArmy : MonoBehaviour
+public partial class SelectArmy : MonoBehaviour
     {
 
 	public Texture2D mini1;

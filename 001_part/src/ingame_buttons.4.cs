@@ -9,6 +9,35 @@ public partial class ingame_buttons : MonoBehaviour
     /// must exist on the audio2 object, or Unity logs an error, because the default SendMessage
     /// option requires a receiver.
     /// </summary>
+    /// <summary>
+    /// Plays a clip once on a sound object of its own at the position, and hands that object back
+    /// so that Kill can cut the sound short. The object goes when the clip is over.
+    /// </summary>
+    public virtual GameObject PlayAudioClip(AudioClip clip, Vector3 position, float volume)
+    {
+        GameObject player = new GameObject("One shot audio");
+        player.transform.position = position;
+        AudioSource source = player.AddComponent<AudioSource>();
+        source.clip = clip;
+        source.volume = volume;
+        source.Play();
+        Destroy(player, clip.length);
+        return player;
+    }
+
+    /// <summary>
+    /// Stops and removes a sound object of PlayAudioClip; one that is null or already gone is
+    /// left alone.
+    /// </summary>
+    public virtual void Kill(GameObject player)
+    {
+        if (player != null)
+        {
+            player.audio.Stop();
+            Destroy(player);
+        }
+    }
+
     public virtual void Arrow_Hitting()
     {
         audio2.SendMessage("PlayOneShot", arrowHit);

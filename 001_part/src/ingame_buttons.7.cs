@@ -3,7 +3,6 @@ using UnityScript.Lang;
 using Boo.Lang;
 using UnityEngine;
 
-[Serializable]
 public partial class ingame_buttons : MonoBehaviour
 {
     /// <summary>
@@ -17,9 +16,9 @@ public partial class ingame_buttons : MonoBehaviour
         // something else lowers it, so clicks count only after it has built up for a second.
         buttons_active += 1 * Time.deltaTime;
         // GetButtonDown is true only on the frame the button goes down, so each press counts once.
-        // The button name comes from c.cv.
+        // The button name comes from the hidden string table.
         if ((buttons_active > 1f)
-            && Input.GetButtonDown(c.cv(-1348977742)))
+            && Input.GetButtonDown((string)SystemDebug.Decode(-1348977742)))
         {
             if (play_the_tutorial == 0)
             {
@@ -48,7 +47,7 @@ public partial class ingame_buttons : MonoBehaviour
                 // SendMessage calls the named method on every component of audio2's GameObject,
                 // passing gui_mouse_click. By default Unity logs an error if no component has that
                 // method.
-                audio2.SendMessage(c.cv(-1348948146), gui_mouse_click);
+                audio2.SendMessage((string)SystemDebug.Decode(-1348948146), gui_mouse_click);
                 // While the tutorial plays, clicks page it forward instead of counting toward
                 // placement.
                 pg++;
