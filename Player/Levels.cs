@@ -1,0 +1,47 @@
+using System;
+using System.Linq;
+using UnityEngine;
+
+namespace Player
+{
+	/// <summary>
+	/// The level table: each level index or name that the game loads gives the objects of that
+	/// screen. Names that the code spells differently for one screen point to it.
+	/// </summary>
+	public static class Levels
+	{
+		static readonly (string[] keys, Action<Scene> build)[] table =
+		{
+			(new[] { "0", "logos" }, Splash),
+			(new[] { "1", "01-main_menu", "main_menu", "Menu" }, MainMenu),
+		};
+
+		/// <summary>Builds the screen of a level into the live scene, or says that there is none.</summary>
+		public static void Load(object level)
+		{
+			string key = level.ToString();
+			var entry = table.FirstOrDefault(e => e.keys.Contains(key));
+			if (entry.build == null)
+			{
+				Host.Print($"Level {key}: this project has no screen for it");
+				return;
+			}
+			var scene = new Scene();
+			entry.build(scene);
+			scene.Open();
+		}
+
+		/// <summary>The splash: logos fades its two logos in and out, then loads the menu.</summary>
+		static void Splash(Scene scene)
+		{
+			scene.Camera(5f);
+			scene.Add("logos", "Untagged", typeof(logos));
+		}
+
+		static void MainMenu(Scene scene)
+		{
+			scene.Camera(5f);
+			scene.Add("main_menu", "Untagged", typeof(main_menu));
+		}
+	}
+}
