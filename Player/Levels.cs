@@ -14,6 +14,7 @@ namespace Player
 		{
 			(new[] { "0", "logos" }, Splash),
 			(new[] { "1", "01-main_menu", "main_menu", "Menu" }, MainMenu),
+			(new[] { "2", "3", "10", "game_scene" }, Battle),
 		};
 
 		/// <summary>Builds the screen of a level into the live scene, or says that there is none.</summary>
@@ -42,6 +43,17 @@ namespace Player
 		{
 			scene.Camera(5f);
 			scene.Add("main_menu", "Untagged", typeof(main_menu));
+		}
+	
+		/// <summary>
+		/// The battle scene: one object, tagged MainScene, carries the army setup (SelectArmy, its
+		/// first page) and the battle (ingame_buttons); audio2 is its sound relay.
+		/// </summary>
+		static void Battle(Scene scene)
+		{
+			scene.Camera(5f);
+			scene.Add("MainScene", "MainScene", typeof(SelectArmy), typeof(ingame_buttons));
+			scene.Add("audio2", "Untagged", typeof(audioBackup));
 		}
 	}
 }

@@ -31,6 +31,7 @@ namespace Player
 				g.AddComponent(script);
 			}
 			objects.Add(g);
+			placeholders.TryAdd(name, g);
 			return g;
 		}
 
@@ -43,7 +44,7 @@ namespace Player
 			return g;
 		}
 
-		/// <summary>A live placeholder of the scene, one per name.</summary>
+		/// <summary>The scene object of that name, or a new live placeholder: one per name.</summary>
 		public GameObject Placeholder(string name)
 		{
 			if (!placeholders.TryGetValue(name, out GameObject g))

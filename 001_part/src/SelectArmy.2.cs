@@ -196,8 +196,8 @@ public partial class SelectArmy : MonoBehaviour
 	public virtual void Start ()
 	{
 		NoRender = 0;
-		GAME_LEVEL = PlayerPrefs.GetInt("GAME_LEVEL");
-		PlayerCash = PlayerPrefs.GetInt("PlayerCash");
+		GAME_LEVEL = PlayerPrefs.GetInt("Level_Number");
+		PlayerCash = PlayerPrefs.GetInt("Final_Score");
 		// Sets timeScale back to 1 in case the previous scene left time paused or scaled.
 		Time.timeScale = 1;
 		archers_can_select = 0;
@@ -319,7 +319,7 @@ public partial class SelectArmy : MonoBehaviour
 			count_5 = -1;
 			count_6 = -1;
 			// Saves the current GAME_LEVEL so the next Start loads it.
-			PlayerPrefs.SetInt("GAME_LEVEL",GAME_LEVEL);
+			PlayerPrefs.SetInt("Level_Number",GAME_LEVEL);
 			
 			CheckAvailableUnits();
 			

@@ -143,62 +143,62 @@ public partial class SelectArmy : MonoBehaviour
             unitCode = RuntimeServices.UnboxInt32(Convert_Value(count_1));
             // SendMessage runs receivers synchronously, so all six slots are delivered before the
             // cost and level messages below.
-            gameObject.SendMessage("SelectX_1", unitCode);
+            gameObject.SendMessage("setbox1", unitCode);
         }
         else
         {
-            gameObject.SendMessage("SelectX_1", -1);
+            gameObject.SendMessage("setbox1", -1);
         }
         if (count_2 != -1)
         {
             unitCode = RuntimeServices.UnboxInt32(Convert_Value(count_2));
-            gameObject.SendMessage("SelectX_2", unitCode);
+            gameObject.SendMessage("setbox2", unitCode);
         }
         else
         {
-            gameObject.SendMessage("SelectX_2", -1);
+            gameObject.SendMessage("setbox2", -1);
         }
         if (count_3 != -1)
         {
             unitCode = RuntimeServices.UnboxInt32(Convert_Value(count_3));
-            gameObject.SendMessage("SelectX_3", unitCode);
+            gameObject.SendMessage("setbox3", unitCode);
         }
         else
         {
-            gameObject.SendMessage("SelectX_3", -1);
+            gameObject.SendMessage("setbox3", -1);
         }
         if (count_4 != -1)
         {
             unitCode = RuntimeServices.UnboxInt32(Convert_Value(count_4));
-            gameObject.SendMessage("SelectX_4", unitCode);
+            gameObject.SendMessage("setbox4", unitCode);
         }
         else
         {
-            gameObject.SendMessage("SelectX_4", -1);
+            gameObject.SendMessage("setbox4", -1);
         }
         if (count_5 != -1)
         {
             unitCode = RuntimeServices.UnboxInt32(Convert_Value(count_5));
-            gameObject.SendMessage("SelectX_5", unitCode);
+            gameObject.SendMessage("setbox5", unitCode);
         }
         else
         {
-            gameObject.SendMessage("SelectX_5", -1);
+            gameObject.SendMessage("setbox5", -1);
         }
         if (count_6 != -1)
         {
             unitCode = RuntimeServices.UnboxInt32(Convert_Value(count_6));
-            gameObject.SendMessage("SelectX_6", unitCode);
+            gameObject.SendMessage("setbox6", unitCode);
         }
         else
         {
-            gameObject.SendMessage("SelectX_6", -1);
+            gameObject.SendMessage("setbox6", -1);
         }
         menu_fundo.renderer.enabled = false;
-        // Cash and level number go out only after every slot is set, so that LoadLevelNum runs
+        // Cash and level number go out only after every slot is set, so that LetsStartGame runs
         // last.
-        gameObject.SendMessage("LoadLevelCost", PlayerCash);
-        gameObject.SendMessage("LoadLevelNum", levelNum);
+        gameObject.SendMessage("LevelCash", PlayerCash);
+        gameObject.SendMessage("LetsStartGame", levelNum);
         // Stops drawing the cursor once the battle is being started.
         can_render_cursor = 0;
     }
