@@ -19,7 +19,7 @@ public class Bacamarte_Shooting : MonoBehaviour {
 	public int morto;
 
 	public virtual void  Start (){
-		MainScene = GameObject.FindWithTag("mainscene");
+		MainScene = GameObject.FindWithTag("MainScene");
 	}
 
 	public virtual void  StopShooting (){

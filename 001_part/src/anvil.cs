@@ -12,7 +12,7 @@ public class anvil : MonoBehaviour {
 	public GameObject Impact;
 	
 	public virtual void Start () {
-		GameObject MainScene = GameObject.FindWithTag("mainscene");
+		GameObject MainScene = GameObject.FindWithTag("MainScene");
 		main_gui = (ingame_buttons) MainScene.GetComponent(typeof(ingame_buttons));
 	}
 	

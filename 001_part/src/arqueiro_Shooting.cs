@@ -20,7 +20,7 @@ public class arqueiro_Shooting : MonoBehaviour {
 	public int morto;
 	
 	public virtual void  Start (){
-		MainScene = GameObject.FindWithTag("mainscene");
+		MainScene = GameObject.FindWithTag("MainScene");
 	}
 	
 	public virtual void  StopShooting (){

@@ -12,7 +12,7 @@ public class arqueiro_shot : MonoBehaviour {
 	// Use this for initialization
 	public virtual void  Start (){
 		this.gameObject.renderer.enabled = false;
-		MainScene = GameObject.FindWithTag("mainscene");
+		MainScene = GameObject.FindWithTag("MainScene");
 	}
 	// Update is called once per frame
 	public virtual void  Update (){

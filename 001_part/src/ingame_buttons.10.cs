@@ -73,6 +73,8 @@ public partial class ingame_buttons : MonoBehaviour {
         // Enemies begin after a five-second delay; Spawn is set first so PlayOrcsBegin finds it
         // ready.
         Invoke ("PlayOrcsBegin",5.0F); // INVOKING THE AMBUSH OF ORCS
+        // The first wave comes with the ambush; each wave schedules the next.
+        Invoke ("Spawn_Orcs",5.0F);
         
         Show_Level ();
         show_knight = 0; //every level

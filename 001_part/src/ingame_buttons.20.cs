@@ -65,6 +65,36 @@ public partial class ingame_buttons : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The battle's GUI pass, once the level has started and while NoRender is clear: the
+	/// mini-game screens while a mini-game runs, otherwise the unit buttons, the placement grid and
+	/// the cursor; then the tutorial page and the achievement banner while they are up.
+	/// </summary>
+	public virtual void OnGUI()
+	{
+		if (NoRender == 0 && Game_Is_Started == 1)
+		{
+			if (miniGame == 1)
+			{
+				OnGUI_MiniGames();
+			}
+			else
+			{
+				UnitMoving();
+				UnitPlacement();
+				render_cursor();
+			}
+			if (play_the_tutorial == 1)
+			{
+				PlayTutorial();
+			}
+			if (unlock_message == 1)
+			{
+				Achievement_Message();
+			}
+		}
+	}
+
 	public virtual void TutCoin()
 	{
 		GUI.DrawTexture(new Rect(201f, 330f, 512f, 181f), tut_coin);

@@ -344,8 +344,8 @@ public partial class ingame_buttons : MonoBehaviour
         // These calls must come after every position change, because the object records the final
         // y and z as its lane values. Moving the object after this point would leave those values
         // stale.
-        original.SendMessage("Set_linha", original.transform.position.y);
-        original.SendMessage("Set_linha2", original.transform.position.z);
+        original.SendMessage("SetY", original.transform.position.y);
+        original.SendMessage("SetZ", original.transform.position.z);
     }
 
     /// <summary>
@@ -494,8 +494,8 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
 
-        original.SendMessage("Set_linha", original.transform.position.y);
-        original.SendMessage("Set_linha2", original.transform.position.z);
+        original.SendMessage("SetY", original.transform.position.y);
+        original.SendMessage("SetZ", original.transform.position.z);
     }
 
     /// <summary>
@@ -620,8 +620,8 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
 
-        original.SendMessage("Set_linha", original.transform.position.y);
-        original.SendMessage("Set_linha2", original.transform.position.z);
+        original.SendMessage("SetY", original.transform.position.y);
+        original.SendMessage("SetZ", original.transform.position.z);
     }
 
     /// <summary>
@@ -660,7 +660,7 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
 
-        // Like the other spawners, Set_linha and Set_linha2 receive the y and z after lane
+        // Like the other spawners, SetY and SetZ receive the y and z after lane
         // placement. Dragons get no extra elite lift.
         int num2 = 25;
         Vector3 position = gameObject.transform.position;
@@ -754,8 +754,8 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
 
-        gameObject.SendMessage("Set_linha", gameObject.transform.position.y);
-        gameObject.SendMessage("Set_linha2", gameObject.transform.position.z);
+        gameObject.SendMessage("SetY", gameObject.transform.position.y);
+        gameObject.SendMessage("SetZ", gameObject.transform.position.z);
     }
 
     /// <summary>
@@ -888,8 +888,8 @@ public partial class ingame_buttons : MonoBehaviour
             original.transform.position = position;
         }
 
-        original.SendMessage("Set_linha", original.transform.position.y);
-        original.SendMessage("Set_linha2", original.transform.position.z);
+        original.SendMessage("SetY", original.transform.position.y);
+        original.SendMessage("SetZ", original.transform.position.z);
     }
 
     /// <summary>
@@ -1009,8 +1009,8 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
 
-        original.SendMessage("Set_linha", original.transform.position.y);
-        original.SendMessage("Set_linha2", original.transform.position.z);
+        original.SendMessage("SetY", original.transform.position.y);
+        original.SendMessage("SetZ", original.transform.position.z);
     }
 
     /// <summary>
@@ -1131,7 +1131,7 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
 
-        original.SendMessage("Set_linha", original.transform.position.y);
-        original.SendMessage("Set_linha2", original.transform.position.z);
+        original.SendMessage("SetY", original.transform.position.y);
+        original.SendMessage("SetZ", original.transform.position.z);
     }
 }

@@ -53,6 +53,11 @@ public partial class ingame_buttons : MonoBehaviour
                 pg++;
             }
         }
+        // The unit and tool buttons recharge while the battle runs.
+        if (Game_Is_Started == 1 && miniGame == 0)
+        {
+            RechargeButtons();
+        }
         // Level animations run every frame, whether or not a mini-game is active.
         Update_Level_Animations();
         if (miniGame == 1)

@@ -479,6 +479,52 @@ public partial class ingame_buttons : MonoBehaviour {
 		shield6_hi.active = false;
 	}
 	
+	/// <summary>
+	/// Recharges the unit and tool buttons: while a button is not ready, its cooldownY grows by its
+	/// T rate each second, and at 1 the button is ready again (its Activo flag is 1).
+	/// </summary>
+	public virtual void RechargeButtons (){
+		Recharge(ref handActivo, ref hand_cooldownY, Thand_cooldownY);
+		Recharge(ref bacamarteActivo, ref bacamarte_cooldownY, Tbacamarte_time);
+		Recharge(ref longbowActivo, ref longbow_cooldownY, Tlongbow_cooldown_time);
+		Recharge(ref knightActivo, ref knight_cooldownY, Tknight_cooldown_time);
+		Recharge(ref bolasActivo, ref bolas_cooldownY, Tbolas_cooldown_time);
+		Recharge(ref archerActivo, ref archer_cooldownY, Tarcher_cooldown);
+		Recharge(ref machadoActivo, ref machado_cooldownY, Tmachado_cooldown_time);
+		Recharge(ref bombActivo, ref bomb_cooldownY, Tbomb_cooldownY_time);
+		Recharge(ref rockActivo, ref rock_cooldownY, Trock_cooldownY);
+		Recharge(ref waterActivo, ref water_cooldownY, Twater_cooldownY);
+		Recharge(ref tornoActivo, ref torno_cooldownY, Ttorno_cooldownY);
+		Recharge(ref bacamarteShotgunActivo, ref bacamarte_shotgun_cooldownY, TbacamarteShotgun_time);
+		Recharge(ref bacamarteHelmetActivo, ref bacamarte_helmet_cooldownY, Tbacamarte_helmet_Time);
+		Recharge(ref bacamarteShotgunHelmetActivo, ref bacamarte_shotgun_helmet_cooldownY, Tbacamarte_shotgun_helmet);
+		Recharge(ref longbowChainmailActivo, ref longbow_chainmail_cooldownY, Tlongbow_chainmail_time);
+		Recharge(ref longbowChainmailFullActivo, ref longbow_chainmail_full_cooldownY, Tlongbow_chainmail_full_time);
+		Recharge(ref knightMachadoActivo, ref knight_machado_cooldownY, Tknight_machado);
+		Recharge(ref knightGoldenSwordActivo, ref knight_golden_sword_cooldownY, Tknight_golden_sword);
+		Recharge(ref knightGoldenMachadoActivo, ref knight_golden_machado_cooldownY, Tknight_golden_machado_time);
+		Recharge(ref knightGoldenHammerActivo, ref knight_golden_hammer_cooldownY, Tknight_golden_hammer_time);
+		Recharge(ref bolasSpikesActivo, ref bolas_spikes_cooldownY, Tbolas_spikes_cooldown_time);
+		Recharge(ref bolasHornsActivo, ref bolas_horns_cooldownY, Tbolas_horns_cooldown_time);
+		Recharge(ref bolasSpikesHornsActivo, ref bolas_spikes_horns_cooldownY, Tbolas_spikes_horns);
+		Recharge(ref archerGoldenActivo, ref archer_golden_cooldownY, Tarcher_golden_cooldown_time);
+		Recharge(ref archerGoldenHelmetActivo, ref archer_golden_helmet_cooldownY, Tarcher_golden_helmet_cooldownY_time);
+		Recharge(ref machadoShieldActivo, ref machado_shield_cooldownY, Tmachado_shield_cooldown_time);
+		Recharge(ref machadoHammerActivo, ref machado_hammer_cooldownY, Tmachado_hammer_cooldown_time);
+		Recharge(ref machadoHammerShieldActivo, ref machado_hammer_shield_cooldownY, Tmachado_hammer_shield_time);
+		Recharge(ref machadoHelmetActivo, ref machado_helmet_cooldownY, Tmachado_helmet_cooldown_time);
+	}
+
+	void Recharge (ref int activo, ref float cooldownY, float rate){
+		if (activo == 0) {
+			cooldownY += rate * Time.deltaTime;
+			if (cooldownY >= 1) {
+				cooldownY = 1;
+				activo = 1;
+			}
+		}
+	}
+
 	//Well done function, once you manage to win in the miniagames
 	public virtual void  WellDone (){
 		int num;

@@ -46,7 +46,8 @@ using System.Collections;
 			box6 = -1;
 			GAME_LEVEL = 1; 
 			
-			// Per-unit cooldown tuning in seconds; lower values give faster cooldowns.
+			// Per-unit recharge rates: the share of a full recharge regained each second, so higher
+			// values recharge faster (RechargeButtons).
 			Tbacamarte_time = 0.06f;
 			TbacamarteShotgun_time = 0.04f;
 			Tbacamarte_helmet_Time = 0.02f;
@@ -651,8 +652,10 @@ using System.Collections;
 				GUI.Label(new Rect (360,394,401,30),"gyrocopters! They are tougher to kill.");
 				GUI.Label(new Rect (360,414,401,30),"Collect as much crystal as you can! It's very valuable.");
 			}else if (pg == 10){ 
-				// Page 10 ends the tutorial and starts the orcs' opening line.
+				// Page 10 ends the tutorial, lets the waves bring orcs and starts the orcs' opening
+				// line.
 				play_the_tutorial=0;
+				canSpawn = 1;
 				PlayOrcsBegin();
 			}
 			GUI.skin.font = myFont2;

@@ -41,8 +41,8 @@ public class moveArcher : MonoBehaviour
         Died = 0;
         // Until this delay ends, main_gui is null, and Move_Archer does nothing because it checks
         // main_gui.
-        MainScene = GameObject.FindWithTag("blocos10");
-        GameObject gblocos10 = GameObject.FindWithTag("blocos10");
+        MainScene = GameObject.FindWithTag("MainScene");
+        GameObject gblocos10 = GameObject.FindWithTag("MainScene");
         main_gui = (ingame_buttons) gblocos10.GetComponent(typeof(ingame_buttons)); 
     }
     

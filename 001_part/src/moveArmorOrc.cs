@@ -68,7 +68,7 @@ public class moveArmorOrc : MonoBehaviour
         Died = 0;
 
         // Throws if no object carries the "main_gui" tag, because gblocos10 would be null.
-        GameObject gblocos10 = GameObject.FindWithTag("main_gui");
+        GameObject gblocos10 = GameObject.FindWithTag("MainScene");
         main_gui = ((ingame_buttons)(gblocos10.GetComponent(typeof(ingame_buttons))));			
     }
 

@@ -51,7 +51,7 @@ public class moveDragon : MonoBehaviour
 
         Died = 0;
 
-        GameObject gblocos10 = GameObject.FindWithTag("main_gui");
+        GameObject gblocos10 = GameObject.FindWithTag("MainScene");
         main_gui = ((ingame_buttons)(gblocos10.GetComponent(typeof(ingame_buttons))));	
     }
 

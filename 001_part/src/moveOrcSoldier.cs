@@ -49,7 +49,7 @@ public class moveOrcSoldier : MonoBehaviour
 			
 			this.gameObject.SendMessage("Advance");
 			this.Died = 0;
-			GameObject gblocos10 = GameObject.FindWithTag("buttons");
+			GameObject gblocos10 = GameObject.FindWithTag("MainScene");
 			this.main_gui = ((ingame_buttons)gblocos10.GetComponent(typeof(ingame_buttons)));
 		}
 
