@@ -34,12 +34,12 @@ public class logos : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// The resolution is set once, on the first Update. The "Res" pref defaults to 1, which is
-		// fullscreen at 1024x768.
+		// The resolution is set once, on the first Update. The "isFullscreen" pref, which the
+		// menu's options save, defaults to 1, which is fullscreen at 1024x768.
 		if (changed_res == 0)
 		{
 			changed_res = 1;
-			int fullScreen = PlayerPrefs.GetInt("Res", 1);
+			int fullScreen = PlayerPrefs.GetInt("isFullscreen", 1);
 			if (fullScreen == 1)
 			{
 				Screen.SetResolution(1024, 768, true);
