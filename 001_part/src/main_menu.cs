@@ -1088,6 +1088,16 @@ public virtual void ResetAchievements()
 			do_Credits();
 		}
 		
+		if (quick_game ==  bool_test02)
+		{
+			do_Quick();
+		}
+		
+		if (endless_game ==  bool_test02)
+		{
+			do_Endless();
+		}
+		
 		if (do_menu ==  bool_test02)
 		{
 			Back_to_Menu();
