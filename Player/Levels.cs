@@ -14,6 +14,7 @@ namespace Player
 		{
 			(new[] { "0", "logos" }, Splash),
 			(new[] { "1", "01-main_menu", "main_menu", "Menu" }, MainMenu),
+			(new[] { "7" }, BuyScreen),
 		};
 
 		/// <summary>Builds the screen of a level into the live scene, or says that there is none.</summary>
@@ -42,6 +43,13 @@ namespace Player
 		{
 			scene.Camera(5f);
 			scene.Add("main_menu", "Untagged", typeof(main_menu));
+		}
+
+		/// <summary>The buy screen, which the menu's exit loads: buyme blinks its label and arrow.</summary>
+		static void BuyScreen(Scene scene)
+		{
+			scene.Camera(5f);
+			scene.Add("buyme", "Untagged", typeof(buyme));
 		}
 	}
 }
