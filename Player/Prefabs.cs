@@ -26,6 +26,11 @@ namespace Player
 		{
 			switch (field)
 			{
+				case "MakeScore":
+					GameObject popup = Host.Make(field, "Untagged");
+					popup.AddComponent<Renderer>();
+					popup.AddComponent(typeof(move_score));
+					return popup;
 				default:
 					return null;
 			}
