@@ -14,6 +14,7 @@ namespace Player
 		{
 			(new[] { "0", "logos" }, Splash),
 			(new[] { "1", "01-main_menu", "main_menu", "Menu" }, MainMenu),
+			(new[] { "Demo" }, SpriteDemo),
 		};
 
 		/// <summary>Builds the screen of a level into the live scene, or says that there is none.</summary>
@@ -43,5 +44,41 @@ namespace Player
 			scene.Camera(5f);
 			scene.Add("main_menu", "Untagged", typeof(main_menu));
 		}
+
+		/// <summary>
+		/// The sprite package's sample screen: Demo with a sprite that takes a random pose every
+		/// second under its label, a sprite whose frames differ in size and whose box collider
+		/// follows it, and a funky sprite that chains "Look up" and "Munch".
+		/// </summary>
+		static void SpriteDemo(Scene scene)
+		{
+			scene.Camera(5f);
+			var demo = scene.Add("Demo", "Untagged", typeof(Demo)).GetComponent<Demo>();
+			demo.posedSprite = AddSprite(scene, "posedSprite", -3f, Clip("Pose 1", -1, 32), Clip("Pose 2", -1, 32), Clip("Pose 3", -1, 32), Clip("Pose 4", -1, 32));
+			demo.resizingSprite = AddSprite(scene, "resizingSprite", 0f, Clip("Grow", -1, 32, 64, 96));
+			demo.resizingSprite.autoResize = true;
+			demo.funkySprite = AddSprite(scene, "funkySprite", 3f, Clip("Look up", 0, 32, 32, 32, 32), Clip("Munch", 0, 32, 32, 32, 32, 32, 32));
+			demo.funkySprite.playAnimOnStart = false;
+			demo.posedSpriteLabel = scene.Add("posedSpriteLabel", "Untagged").AddComponent<TextMesh>();
+			demo.posedSpriteLabel.text = "Posed sprite";
+		}
+
+		static PackedSprite AddSprite(Scene scene, string name, float x, params TextureAnim[] clips)
+		{
+			GameObject g = scene.Add(name, "Untagged", typeof(PackedSprite));
+			g.transform.position = new Vector3(x, 0f, 0f);
+			var sprite = g.GetComponent<PackedSprite>();
+			sprite.animations = clips;
+			sprite.playAnimOnStart = true;
+			return sprite;
+		}
+
+		/// <summary>A clip of square frames, one texture of each size in pixels; -1 cycles loops for ever.</summary>
+		static TextureAnim Clip(string name, int loopCycles, params int[] sizes) => new TextureAnim
+		{
+			name = name,
+			loopCycles = loopCycles,
+			frames = sizes.Select((size, i) => new Texture2D(size, size) { name = $"{name} {i + 1}" }).ToArray(),
+		};
 	}
 }
