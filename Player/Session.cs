@@ -34,6 +34,7 @@ namespace Player
 				Host.buttons[name] = key;
 			}
 			Host.levelLoader = Levels.Load;
+			Prefabs.Clear();
 			Host.Print("LoadLevel 0");
 			Levels.Load(0);
 		}

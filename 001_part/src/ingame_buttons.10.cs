@@ -59,6 +59,8 @@ public partial class ingame_buttons : MonoBehaviour {
 
         Game_Is_Started = 1;
         gameover_done = 0;
+        // Clicks on the army setup page were counted too; the unit buttons start from none.
+        clicked_button = 0;
         GAME_LEVEL = nivel;
         // Level 1 is short at 20, levels 2 to 16 get 50, and level 17 and above get 100.
         if(GAME_LEVEL == 1)

@@ -1097,10 +1097,10 @@ public partial class ingame_buttons : MonoBehaviour
                         v110 = Dog.transform.position;
                         v110.x = n53;
                         Dog.transform.position = v110;
-                        // Faction 2 and the lane index are passed by SendMessage. The spawned
-                        // object must have receivers for "getFACTION" and "getIN_VECTOR".
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        // Row 2 and the lane index are passed by SendMessage. The spawned
+                        // object must have receivers for "Add_PositionY" and "Add_PositionX".
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         // ResetSingleButton is given the placed type before UnitType is cleared.
                         // Swapping these two lines would reset button 0 instead.
                         ResetSingleButton(UnitType);
@@ -1133,8 +1133,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v115 = Dog.transform.position;
                         v115.x = n54;
                         Dog.transform.position = v115;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n54 = 1.42f + offsetY2;
@@ -1163,8 +1163,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v120 = Dog.transform.position;
                         v120.x = n55;
                         Dog.transform.position = v120;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n55 = 1.42f + offsetY2;
@@ -1193,8 +1193,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v125 = Dog.transform.position;
                         v125.x = n56;
                         Dog.transform.position = v125;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n56 = 1.28f + offsetY2;
@@ -1223,8 +1223,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v130 = Dog.transform.position;
                         v130.x = n57;
                         Dog.transform.position = v130;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n57 = 1.88f + offsetY2;
@@ -1256,8 +1256,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v135 = Dog.transform.position;
                         v135.x = n58;
                         Dog.transform.position = v135;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n58 = 1.88f + offsetY2;
@@ -1287,8 +1287,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v140 = Dog.transform.position;
                         v140.x = n59;
                         Dog.transform.position = v140;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n59 = 1.22f + offsetY2;
@@ -1317,8 +1317,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v145 = Dog.transform.position;
                         v145.x = n60;
                         Dog.transform.position = v145;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n60 = 1.22f + offsetY2;
@@ -1347,8 +1347,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v150 = Dog.transform.position;
                         v150.x = n61;
                         Dog.transform.position = v150;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n61 = 1.32f + offsetY2;
@@ -1377,8 +1377,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v155 = Dog.transform.position;
                         v155.x = n62;
                         Dog.transform.position = v155;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n62 = 1.22f + offsetY2;
@@ -1410,8 +1410,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v160 = Dog.transform.position;
                         v160.x = n63;
                         Dog.transform.position = v160;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n63 = 1.87f + offsetY2;
@@ -1442,8 +1442,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v165 = Dog.transform.position;
                         v165.x = n65;
                         Dog.transform.position = v165;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n65 = 1.87f + offsetY2;
@@ -1472,8 +1472,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v170 = Dog.transform.position;
                         v170.x = n66;
                         Dog.transform.position = v170;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n66 = 2.5f + offsetY2;
@@ -1506,8 +1506,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v175 = Dog.transform.position;
                         v175.x = n67;
                         Dog.transform.position = v175;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n67 = 2.5f + offsetY2;
@@ -1537,8 +1537,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v180 = Dog.transform.position;
                         v180.x = n68;
                         Dog.transform.position = v180;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n68 = 2.5f + offsetY2;
@@ -1569,8 +1569,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v185 = Dog.transform.position;
                         v185.x = n69;
                         Dog.transform.position = v185;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n69 = 1.4f + offsetY2;
@@ -1603,8 +1603,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v190 = Dog.transform.position;
                         v190.x = n70;
                         Dog.transform.position = v190;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n70 = 1.23f + offsetY2;
@@ -1635,8 +1635,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v195 = Dog.transform.position;
                         v195.x = n71;
                         Dog.transform.position = v195;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n71 = 1.23f + offsetY2;
@@ -1672,8 +1672,8 @@ public partial class ingame_buttons : MonoBehaviour
                         // other branches.
                         ResetSingleButton(UnitType);
                         UnitType = 0;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         n72 = 1.23f + offsetY2;
                         v201 = Dog.transform.position;
                         v201.y = n72;
@@ -1704,8 +1704,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v205 = Dog.transform.position;
                         v205.x = n73;
                         Dog.transform.position = v205;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n73 = 1.87f + offsetY2;
@@ -1734,8 +1734,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v210 = Dog.transform.position;
                         v210.x = n74;
                         Dog.transform.position = v210;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n74 = 1.32f + offsetY2;
@@ -1764,8 +1764,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v215 = Dog.transform.position;
                         v215.x = n75;
                         Dog.transform.position = v215;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n75 = 2.5f + offsetY2;
@@ -1796,8 +1796,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v220 = Dog.transform.position;
                         v220.x = n76;
                         Dog.transform.position = v220;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n76 = 1.88f + offsetY2;
@@ -1827,8 +1827,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v225 = Dog.transform.position;
                         v225.x = n77;
                         Dog.transform.position = v225;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n77 = 1.42f + offsetY2;
@@ -1873,8 +1873,8 @@ public partial class ingame_buttons : MonoBehaviour
                         // A bomb leaves no fighter behind, so the lane is released again right
                         // after the mark set above.
                         ActiveHumans2[ix] = 0;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("SetArray", 2);
+                        Dog.SendMessage("SetPosition", ix);
                         // The bomb costs 300 from TotalCash on every commit.
                         TotalCash = TotalCash - 300;
                         ResetSingleButton(UnitType);
@@ -1910,8 +1910,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v237.z = n86;
                         Dog.transform.position = v237;
                         ActiveHumans2[ix] = 0;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("SetArray", 2);
+                        Dog.SendMessage("SetPosition", ix);
                         // The hand item is charged the same 300 as the bomb.
                         TotalCash = TotalCash - 300;
                         ResetSingleButton(UnitType);
@@ -1942,8 +1942,8 @@ public partial class ingame_buttons : MonoBehaviour
                         v241 = Dog.transform.position;
                         v241.y = n87;
                         Dog.transform.position = v241;
-                        Dog.SendMessage("getFACTION", 2);
-                        Dog.SendMessage("getIN_VECTOR", ix);
+                        Dog.SendMessage("Add_PositionY", 2);
+                        Dog.SendMessage("Add_PositionX", ix);
                         // The rock is turned 90° about x and 180° about y. The water tiles and the
                         // tornado shadow get the same turn.
                         n87 = 90;
@@ -2159,8 +2159,8 @@ public partial class ingame_buttons : MonoBehaviour
                 // The lane was never marked here, so this write only keeps the lane at 0, which
                 // can free a lane that a fighter occupies.
                 ActiveHumans2[ix] = 0;
-                Dog.SendMessage("getFACTION", 2);
-                Dog.SendMessage("getIN_VECTOR", ix);
+                Dog.SendMessage("SetArray", 2);
+                Dog.SendMessage("SetPosition", ix);
                 TotalCash = TotalCash - 300;
                 ResetSingleButton(UnitType);
                 UnitType = 0;

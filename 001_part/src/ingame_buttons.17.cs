@@ -452,16 +452,16 @@ public partial class ingame_buttons : MonoBehaviour {
                     // Play_Mosquete_2 or Unity logs an error. The same call plays for every placed
                     // type.
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    // Instantiate at the origin, then set x. The y and z are still 0 when verifica
-                    // and whichHuman are delivered.
+                    // Instantiate at the origin, then set x. The y and z are still 0 when
+                    // Add_PositionY and Add_PositionX are delivered.
                     a = ((GameObject)(UnityEngine.Object.Instantiate(machado_shield, new Vector3(0, 0, 0), Quaternion.identity)));
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
                     // SendMessage runs synchronously. The unit's handlers therefore see the row
                     // number 3, and then the slot index, before its y is moved onto the row.
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     // ResetSingleButton is called before UnitType is cleared, so it still receives
                     // the type that was just placed, not 0.
                     ResetSingleButton(UnitType);
@@ -484,8 +484,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -506,8 +506,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -528,8 +528,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.4f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -550,8 +550,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -576,8 +576,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -599,8 +599,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -621,8 +621,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -643,8 +643,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -665,8 +665,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -689,8 +689,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.25f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -711,8 +711,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.25f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -733,8 +733,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-12.2f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -758,8 +758,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-12.2f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -781,8 +781,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-12.2f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -804,8 +804,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -829,8 +829,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -852,8 +852,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -875,8 +875,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -898,8 +898,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.7f) + (ix * 2.25f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -920,8 +920,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -942,8 +942,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-12.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -965,8 +965,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -988,8 +988,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs = a.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
                     a.transform.position = trs;
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                     trs = a.transform.position;
@@ -1024,10 +1024,10 @@ public partial class ingame_buttons : MonoBehaviour {
                     // A bomb does not occupy the slot, so the flag set just above is cleared
                     // again.
                     ActiveHumans3[ix] = 0;
-                    // Bombs get the Golden variants of the row and slot messages, not verifica and
-                    // whichHuman.
-                    a.SendMessage("verificaGolden", 3);
-                    a.SendMessage("whichHumanGolden", ix);
+                    // Bombs get the row and slot as SetArray and SetPosition, not Add_PositionY and
+                    // Add_PositionX.
+                    a.SendMessage("SetArray", 3);
+                    a.SendMessage("SetPosition", ix);
                     // The bomb costs 300, checked, so an int underflow throws. Cash is not
                     // compared with the price here.
                     TotalCash = checked(TotalCash - 300);
@@ -1058,8 +1058,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.z = 34;
                     a.transform.position = trs;
                     ActiveHumans3[ix] = 0;
-                    a.SendMessage("verificaGolden", 3);
-                    a.SendMessage("whichHumanGolden", ix);
+                    a.SendMessage("SetArray", 3);
+                    a.SendMessage("SetPosition", ix);
                     TotalCash = checked(TotalCash - 300);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
@@ -1078,8 +1078,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     a = ((GameObject)(UnityEngine.Object.Instantiate(the_rock, new Vector3(0, 0, 0), Quaternion.identity)));
                     // The rock gets its row and slot before any position is set. Its handlers see
                     // it at the origin.
-                    a.SendMessage("verifica", 3);
-                    a.SendMessage("whichHuman", ix);
+                    a.SendMessage("Add_PositionY", 3);
+                    a.SendMessage("Add_PositionX", ix);
                     trs = a.transform.position;
                     trs.x = b;
                     a.transform.position = trs;
@@ -1252,8 +1252,8 @@ public partial class ingame_buttons : MonoBehaviour {
                         // After it, the outer guard treats the slot as free for a new defender
                         // unless it holds water.
                         ActiveHumans3[ix] = 0;
-                        a.SendMessage("verificaGolden", 3);
-                        a.SendMessage("whichHumanGolden", ix);
+                        a.SendMessage("SetArray", 3);
+                        a.SendMessage("SetPosition", ix);
                         // Unlike the free-slot confirm, placing_unit and clicked_button are left
                         // unchanged on this path.
                         TotalCash = checked(TotalCash - 300);

@@ -198,11 +198,11 @@ public partial class ingame_buttons : MonoBehaviour {
 						// on its own below.
 						GameObject machadoshieldclone = Instantiate(machado_shield, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						machadoshieldclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, machadoshieldclone.transform.position.y, machadoshieldclone.transform.position.z);
-						// Every placed object gets the message UnitHealth with value 4 and learns
-						// its column through GridPosition. Receivers on the prefab must accept
+						// Every placed object gets its row (4) through Add_PositionY and learns
+						// its column through Add_PositionX. Receivers on the prefab must accept
 						// these messages or SendMessage will log an error.
-						machadoshieldclone.SendMessage("UnitHealth", 4);
-						machadoshieldclone.SendMessage("GridPosition", ix);
+						machadoshieldclone.SendMessage("Add_PositionY", 4);
+						machadoshieldclone.SendMessage("Add_PositionX", ix);
 						// Must run before UnitType is cleared, because it takes the type of the
 						// button to reset.
 						ResetSingleButton(UnitType);
@@ -215,8 +215,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject machadohammerclone = Instantiate(machado_hammer, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						machadohammerclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, machadohammerclone.transform.position.y, machadohammerclone.transform.position.z); 
-						machadohammerclone.SendMessage("UnitHealth", 4);
-						machadohammerclone.SendMessage("GridPosition", ix);
+						machadohammerclone.SendMessage("Add_PositionY", 4);
+						machadohammerclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						machadohammerclone.transform.position = new Vector3(machadohammerclone.transform.position.x, -4.14f +offsetY4, machadohammerclone.transform.position.z);
@@ -227,8 +227,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject machadohammershieldclone = Instantiate(machado_hammer_shield, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						machadohammershieldclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, machadohammershieldclone.transform.position.y, machadohammershieldclone.transform.position.z); 
-						machadohammershieldclone.SendMessage("UnitHealth", 4);
-						machadohammershieldclone.SendMessage("GridPosition", ix);
+						machadohammershieldclone.SendMessage("Add_PositionY", 4);
+						machadohammershieldclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						machadohammershieldclone.transform.position = new Vector3(machadohammershieldclone.transform.position.x, -4.14f +offsetY4, machadohammershieldclone.transform.position.z);
@@ -239,8 +239,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject machadohelmetshieldclone = Instantiate(machado_helmet_shield, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						machadohelmetshieldclone.transform.position = new Vector3(-11.4f+ ix* 2.22f, machadohelmetshieldclone.transform.position.y, machadohelmetshieldclone.transform.position.z); 
-						machadohelmetshieldclone.SendMessage("UnitHealth", 4);
-						machadohelmetshieldclone.SendMessage("GridPosition", ix);
+						machadohelmetshieldclone.SendMessage("Add_PositionY", 4);
+						machadohelmetshieldclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						machadohelmetshieldclone.transform.position = new Vector3(machadohelmetshieldclone.transform.position.x, -4.34f +offsetY4, machadohelmetshieldclone.transform.position.z);
@@ -251,8 +251,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject arqueirogoldenclone = Instantiate(arqueiro_golden, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						arqueirogoldenclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, arqueirogoldenclone.transform.position.y, arqueirogoldenclone.transform.position.z); 
-						arqueirogoldenclone.SendMessage("UnitHealth", 4);
-						arqueirogoldenclone.SendMessage("GridPosition", ix);
+						arqueirogoldenclone.SendMessage("Add_PositionY", 4);
+						arqueirogoldenclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						arqueirogoldenclone.transform.position = new Vector3(arqueirogoldenclone.transform.position.x, -3.7f +offsetY4, arqueirogoldenclone.transform.position.z);
@@ -267,8 +267,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject arqueirogoldenhclone = Instantiate(arqueiro_golden_helmet, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						arqueirogoldenhclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, arqueirogoldenhclone.transform.position.y, arqueirogoldenhclone.transform.position.z); 
-						arqueirogoldenhclone.SendMessage("UnitHealth", 4);
-						arqueirogoldenhclone.SendMessage("GridPosition", ix);
+						arqueirogoldenhclone.SendMessage("Add_PositionY", 4);
+						arqueirogoldenhclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						arqueirogoldenhclone.transform.position = new Vector3(arqueirogoldenhclone.transform.position.x, -3.7f +offsetY4, arqueirogoldenhclone.transform.position.z);
@@ -280,8 +280,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject knightaxeclone = Instantiate(knight_axe, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						knightaxeclone.transform.position = new Vector3(-11.5f+ ix* 2.22f, knightaxeclone.transform.position.y, knightaxeclone.transform.position.z); 
-						knightaxeclone.SendMessage("UnitHealth", 4);
-						knightaxeclone.SendMessage("GridPosition", ix);
+						knightaxeclone.SendMessage("Add_PositionY", 4);
+						knightaxeclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						knightaxeclone.transform.position = new Vector3(knightaxeclone.transform.position.x, -4.26f +offsetY4, knightaxeclone.transform.position.z);
@@ -292,8 +292,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject knightgoldenaxeclone = Instantiate(knight_golden_axe, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						knightgoldenaxeclone.transform.position = new Vector3(-11.5f+ ix* 2.22f, knightgoldenaxeclone.transform.position.y, knightgoldenaxeclone.transform.position.z); 
-						knightgoldenaxeclone.SendMessage("UnitHealth", 4);
-						knightgoldenaxeclone.SendMessage("GridPosition", ix);
+						knightgoldenaxeclone.SendMessage("Add_PositionY", 4);
+						knightgoldenaxeclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						knightgoldenaxeclone.transform.position = new Vector3(knightgoldenaxeclone.transform.position.x, -4.26f +offsetY4, knightgoldenaxeclone.transform.position.z);
@@ -304,8 +304,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject knightgoldenswordclone = Instantiate(knight_golden_sword, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						knightgoldenswordclone.transform.position = new Vector3(-11.5f+ ix* 2.22f, knightgoldenswordclone.transform.position.y, knightgoldenswordclone.transform.position.z); 
-						knightgoldenswordclone.SendMessage("UnitHealth", 4);
-						knightgoldenswordclone.SendMessage("GridPosition", ix);
+						knightgoldenswordclone.SendMessage("Add_PositionY", 4);
+						knightgoldenswordclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						knightgoldenswordclone.transform.position = new Vector3(knightgoldenswordclone.transform.position.x, -4.16f +offsetY4, knightgoldenswordclone.transform.position.z);
@@ -316,8 +316,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject knightgoldenhammerclone = Instantiate(knight_golden_hammer, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						knightgoldenhammerclone.transform.position = new Vector3(-11.5f+ ix* 2.22f, knightgoldenhammerclone.transform.position.y, knightgoldenhammerclone.transform.position.z); 
-						knightgoldenhammerclone.SendMessage("UnitHealth", 4);
-						knightgoldenhammerclone.SendMessage("GridPosition", ix);
+						knightgoldenhammerclone.SendMessage("Add_PositionY", 4);
+						knightgoldenhammerclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						knightgoldenhammerclone.transform.position = new Vector3(knightgoldenhammerclone.transform.position.x, -4.26f +offsetY4, knightgoldenhammerclone.transform.position.z);
@@ -330,8 +330,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject longbowchainmailclone = Instantiate(longbow_chainmail, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						longbowchainmailclone.transform.position = new Vector3(-11.7f+ ix* 2.25f, longbowchainmailclone.transform.position.y, longbowchainmailclone.transform.position.z); 
-						longbowchainmailclone.SendMessage("UnitHealth", 4);
-						longbowchainmailclone.SendMessage("GridPosition", ix);
+						longbowchainmailclone.SendMessage("Add_PositionY", 4);
+						longbowchainmailclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						longbowchainmailclone.transform.position = new Vector3(longbowchainmailclone.transform.position.x, -3.71f +offsetY4, longbowchainmailclone.transform.position.z);
@@ -342,8 +342,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject longbowchainmailfullclone = Instantiate(longbow_chainmailfull, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						longbowchainmailfullclone.transform.position = new Vector3(-11.7f+ ix* 2.25f, longbowchainmailfullclone.transform.position.y, longbowchainmailfullclone.transform.position.z); 
-						longbowchainmailfullclone.SendMessage("UnitHealth", 4);
-						longbowchainmailfullclone.SendMessage("GridPosition", ix);
+						longbowchainmailfullclone.SendMessage("Add_PositionY", 4);
+						longbowchainmailfullclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						longbowchainmailfullclone.transform.position = new Vector3(longbowchainmailfullclone.transform.position.x, -3.71f +offsetY4, longbowchainmailfullclone.transform.position.z);
@@ -354,8 +354,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject bolashornsclone = Instantiate(gajo_das_bolas_horns, new Vector3 (0,0,0), Quaternion.identity) as GameObject; 
 						bolashornsclone.transform.position = new Vector3(-12.2f+ ix* 2.22f, bolashornsclone.transform.position.y, bolashornsclone.transform.position.z); 
-						bolashornsclone.SendMessage("UnitHealth",4);
-						bolashornsclone.SendMessage("GridPosition", ix);
+						bolashornsclone.SendMessage("Add_PositionY",4);
+						bolashornsclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						bolashornsclone.transform.position = new Vector3(bolashornsclone.transform.position.x, -3.08f +offsetY4, bolashornsclone.transform.position.z);
@@ -368,8 +368,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject bolashelmetclone = Instantiate(gajo_das_bolas_helmet, new Vector3 (0,0,0), Quaternion.identity) as GameObject; 
 						bolashelmetclone.transform.position = new Vector3(-12.2f+ ix* 2.22f, bolashelmetclone.transform.position.y, bolashelmetclone.transform.position.z); 
-						bolashelmetclone.SendMessage("UnitHealth",4);
-						bolashelmetclone.SendMessage("GridPosition", ix);
+						bolashelmetclone.SendMessage("Add_PositionY",4);
+						bolashelmetclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						bolashelmetclone.transform.position = new Vector3(bolashelmetclone.transform.position.x, -3.08f +offsetY4, bolashelmetclone.transform.position.z);
@@ -381,8 +381,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject bolashelmethornsclone = Instantiate(gajo_das_bolas_helmet_horns, new Vector3 (0,0,0), Quaternion.identity) as GameObject; 
 						bolashelmethornsclone.transform.position = new Vector3(-12.2f+ ix* 2.22f, bolashelmethornsclone.transform.position.y, bolashelmethornsclone.transform.position.z); 
-						bolashelmethornsclone.SendMessage("UnitHealth",4);
-						bolashelmethornsclone.SendMessage("GridPosition", ix);
+						bolashelmethornsclone.SendMessage("Add_PositionY",4);
+						bolashelmethornsclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						bolashelmethornsclone.transform.position = new Vector3(bolashelmethornsclone.transform.position.x, -3.08f +offsetY4, bolashelmethornsclone.transform.position.z);
@@ -394,8 +394,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject bacamartehelmetshotgunclone = Instantiate(humano_shotgun_helmet_bacamarte, new Vector3 (0,0,0), Quaternion.identity) as GameObject; 
 						bacamartehelmetshotgunclone.transform.position = new Vector3(-11.7f+ ix* 2.3f, bacamartehelmetshotgunclone.transform.position.y, bacamartehelmetshotgunclone.transform.position.z); 
-						bacamartehelmetshotgunclone.SendMessage("UnitHealth",4);
-						bacamartehelmetshotgunclone.SendMessage("GridPosition", ix);
+						bacamartehelmetshotgunclone.SendMessage("Add_PositionY",4);
+						bacamartehelmetshotgunclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						bacamartehelmetshotgunclone.transform.position = new Vector3(bacamartehelmetshotgunclone.transform.position.x, -4.12f +offsetY4, bacamartehelmetshotgunclone.transform.position.z);
@@ -408,8 +408,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject bacamartehelmetclone = Instantiate(humano_helmet_bacamarte, new Vector3 (0,0,0), Quaternion.identity) as GameObject; 
 						bacamartehelmetclone.transform.position = new Vector3(-11.7f+ ix* 2.3f, bacamartehelmetclone.transform.position.y, bacamartehelmetclone.transform.position.z); 
-						bacamartehelmetclone.SendMessage("UnitHealth",4);
-						bacamartehelmetclone.SendMessage("GridPosition", ix);
+						bacamartehelmetclone.SendMessage("Add_PositionY",4);
+						bacamartehelmetclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						bacamartehelmetclone.transform.position = new Vector3(bacamartehelmetclone.transform.position.x, -4.33f +offsetY4, bacamartehelmetclone.transform.position.z);
@@ -421,8 +421,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject humanoshotgunbacamarteclone = Instantiate(humano_shotgun_bacamarte, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						humanoshotgunbacamarteclone.transform.position = new Vector3(-11.7f+ ix* 2.3f, humanoshotgunbacamarteclone.transform.position.y, humanoshotgunbacamarteclone.transform.position.z); 
-						humanoshotgunbacamarteclone.SendMessage("UnitHealth",4);
-						humanoshotgunbacamarteclone.SendMessage("GridPosition", ix);
+						humanoshotgunbacamarteclone.SendMessage("Add_PositionY",4);
+						humanoshotgunbacamarteclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						humanoshotgunbacamarteclone.transform.position = new Vector3(humanoshotgunbacamarteclone.transform.position.x, -4.33f +offsetY4, humanoshotgunbacamarteclone.transform.position.z);
@@ -434,8 +434,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject humanobacamarteclone = Instantiate(humano_bacamarte, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						humanobacamarteclone.transform.position = new Vector3(-11.7f+ ix* 2.3f, humanobacamarteclone.transform.position.y, humanobacamarteclone.transform.position.z); 
-						humanobacamarteclone.SendMessage("UnitHealth",4);
-						humanobacamarteclone.SendMessage("GridPosition", ix);
+						humanobacamarteclone.SendMessage("Add_PositionY",4);
+						humanobacamarteclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						humanobacamarteclone.transform.position = new Vector3(humanobacamarteclone.transform.position.x, -4.33f +offsetY4, humanobacamarteclone.transform.position.z);
@@ -447,8 +447,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject longbowclone = Instantiate(longbow, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						longbowclone.transform.position = new Vector3(-11.7f+ ix* 2.25f, longbowclone.transform.position.y, longbowclone.transform.position.z); 
-						longbowclone.SendMessage("UnitHealth",4);
-						longbowclone.SendMessage("GridPosition", ix);
+						longbowclone.SendMessage("Add_PositionY",4);
+						longbowclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						longbowclone.transform.position = new Vector3(longbowclone.transform.position.x, -3.71f +offsetY4, longbowclone.transform.position.z);
@@ -459,8 +459,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject knightclone = Instantiate(knight, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						knightclone.transform.position = new Vector3(-11.5f+ ix* 2.22f, knightclone.transform.position.y, knightclone.transform.position.z); 
-						knightclone.SendMessage("UnitHealth",4);
-						knightclone.SendMessage("GridPosition", ix);
+						knightclone.SendMessage("Add_PositionY",4);
+						knightclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						knightclone.transform.position = new Vector3(knightclone.transform.position.x, -4.26f +offsetY4, knightclone.transform.position.z);
@@ -471,8 +471,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject bolasclone = Instantiate(gajo_das_bolas, new Vector3 (0,0,0), Quaternion.identity) as GameObject;  
 						bolasclone.transform.position = new Vector3(-12.2f+ ix* 2.26f, bolasclone.transform.position.y, bolasclone.transform.position.z); 
-						bolasclone.SendMessage("UnitHealth",4);
-						bolasclone.SendMessage("GridPosition", ix);
+						bolasclone.SendMessage("Add_PositionY",4);
+						bolasclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						bolasclone.transform.position = new Vector3(bolasclone.transform.position.x, -3.08f +offsetY4, bolasclone.transform.position.z);
@@ -484,8 +484,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject arqueiroclone = Instantiate(arqueiro, new Vector3 (0,0,0), Quaternion.identity) as GameObject;
 						arqueiroclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, arqueiroclone.transform.position.y, arqueiroclone.transform.position.z); 
-						arqueiroclone.SendMessage("UnitHealth",4);
-						arqueiroclone.SendMessage("GridPosition", ix);
+						arqueiroclone.SendMessage("Add_PositionY",4);
+						arqueiroclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						arqueiroclone.transform.position = new Vector3(arqueiroclone.transform.position.x, -3.7f +offsetY4, arqueiroclone.transform.position.z);
@@ -497,8 +497,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						audio2.SendMessage("PlayOneShot", audio_done);
 						GameObject machadoclone = Instantiate(machado, new Vector3 (0,0,0), Quaternion.identity) as GameObject; 
 						machadoclone.transform.position = new Vector3(-11.2f+ ix* 2.26f, machadoclone.transform.position.y, machadoclone.transform.position.z); 
-						machadoclone.SendMessage("UnitHealth",4);
-						machadoclone.SendMessage("GridPosition", ix);
+						machadoclone.SendMessage("Add_PositionY",4);
+						machadoclone.SendMessage("Add_PositionX", ix);
 						ResetSingleButton(UnitType);
 						UnitType = 0;
 						machadoclone.transform.position = new Vector3(machadoclone.transform.position.x, -4.14f +offsetY4, machadoclone.transform.position.z);
@@ -518,14 +518,14 @@ public partial class ingame_buttons : MonoBehaviour {
 						float yPosition = bombaY;
 						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, yPosition, bombaclone.transform.position.z);
 						// The value named bombHealth is used as the clone's z depth (19), not sent
-						// as health. Health is the UnitHealth message below.
+						// as health. The row goes in the SetArray message below.
 						int bombHealth = 19;
 						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
 						// A bomb does not take the cell, so the occupied mark set at the start of
 						// the click is cleared.
 						ActiveHumans4[ix]=0;
-						bombaclone.SendMessage("UnitHealth", 4);
-						bombaclone.SendMessage("GridPosition", ix);
+						bombaclone.SendMessage("SetArray", 4);
+						bombaclone.SendMessage("SetPosition", ix);
 						// A bomb costs 300 on every path, including the occupied-cell path below.
 						TotalCash -=  300;
 						ResetSingleButton(UnitType);
@@ -546,8 +546,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						int bombHealth = 30;
 						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
 						ActiveHumans4[ix]=0;
-						bombaclone.SendMessage("UnitHealth", 4);
-						bombaclone.SendMessage("GridPosition", ix);
+						bombaclone.SendMessage("SetArray", 4);
+						bombaclone.SendMessage("SetPosition", ix);
 						TotalCash -=  300;
 						ResetSingleButton(UnitType);
 						UnitType = 0;
@@ -564,8 +564,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						rockclone.transform.position = new Vector3(xPosition, rockclone.transform.position.y, rockclone.transform.position.z);
 						float yPosition = rockY;
 						rockclone.transform.position = new Vector3(rockclone.transform.position.x, yPosition, rockclone.transform.position.z);
-						rockclone.SendMessage("UnitHealth", 4);
-						rockclone.SendMessage("GridPosition", ix);
+						rockclone.SendMessage("Add_PositionY", 4);
+						rockclone.SendMessage("Add_PositionX", ix);
 						// Setting euler x to 90 and then y to 180 lays the sprite flat on the
 						// board. The same pair is used for water and the tornado shadow.
 						rockclone.transform.eulerAngles = new Vector3(90, rockclone.transform.eulerAngles.y, rockclone.transform.eulerAngles.z);
@@ -632,7 +632,7 @@ public partial class ingame_buttons : MonoBehaviour {
 						TornoTrans.transform.position = new Vector3(100, TornoTrans.transform.position.y, TornoTrans.transform.position.z);
 						TornoTrans.transform.position = new Vector3(TornoTrans.transform.position.x, 40, TornoTrans.transform.position.z);
 						
-						// The tornado costs 200 and gets no GridPosition message.
+						// The tornado costs 200 and gets no column message.
 						tornosh3.SendMessage("moveWaterDown", -4.57f);
 						tornosh3.SendMessage("UnitHealth", 4);
 						ActiveHumans4[ix]=0;
@@ -666,8 +666,8 @@ public partial class ingame_buttons : MonoBehaviour {
 				int bombHealth = 19;
 				bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
 				ActiveHumans4[ix]=0;
-				bombaclone.SendMessage("UnitHealth", 4);
-				bombaclone.SendMessage("GridPosition", ix);
+				bombaclone.SendMessage("SetArray", 4);
+				bombaclone.SendMessage("SetPosition", ix);
 				TotalCash -=  300;
 				ResetSingleButton(UnitType);
 				UnitType = 0;

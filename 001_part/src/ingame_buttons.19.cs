@@ -527,10 +527,10 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					// setElement carries the row number (5), and setElementLine carries the
+					// Add_PositionY carries the row number (5), and Add_PositionX carries the
 					// column. The spawned unit relies on both to know which cell it occupies.
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					// ResetSingleButton is passed the chosen type, so it must run before UnitType
 					// is cleared to 0.
 					ResetSingleButton(UnitType);
@@ -557,8 +557,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -581,8 +581,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -605,8 +605,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.4f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -629,8 +629,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -657,8 +657,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -682,8 +682,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.5f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -706,8 +706,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.5f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -730,8 +730,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.5f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -754,8 +754,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.5f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -780,8 +780,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.25f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -804,8 +804,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.25f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -828,8 +828,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -12.2f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -854,8 +854,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -12.2f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -879,8 +879,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -12.2f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -904,8 +904,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.3f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -931,8 +931,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.3f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -956,8 +956,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.3f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -981,8 +981,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.3f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -1006,8 +1006,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.7f + ix * 2.25f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -1030,8 +1030,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.5f + ix * 2.22f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -1054,8 +1054,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -12.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -1079,8 +1079,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -1104,8 +1104,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.x = -11.2f + ix * 2.26f;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					ResetSingleButton(UnitType);
 					UnitType = 0;
 					pos = spawned.transform.position;
@@ -1140,10 +1140,10 @@ public partial class ingame_buttons : MonoBehaviour {
 					spawned.transform.position = pos;
 					// A bomb does not occupy the cell, so the mark set above is undone.
 					ActiveHumans5[ix] = 0;
-					// Bombs take row and column through setBombLine and setBombLineHor, not
-					// through setElement.
-					spawned.SendMessage("setBombLine", 5);
-					spawned.SendMessage("setBombLineHor", ix);
+					// Bombs take row and column through SetArray and SetPosition, not through
+					// Add_PositionY.
+					spawned.SendMessage("SetArray", 5);
+					spawned.SendMessage("SetPosition", ix);
 					// A bomb costs 300, and so does type 0 below. The cash is not tested here
 					// before the charge, and checked throws if the int subtraction overflows.
 					TotalCash = checked(TotalCash - 300);
@@ -1172,8 +1172,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos.z = 30;
 					spawned.transform.position = pos;
 					ActiveHumans5[ix] = 0;
-					spawned.SendMessage("setBombLine", 5);
-					spawned.SendMessage("setBombLineHor", ix);
+					spawned.SendMessage("SetArray", 5);
+					spawned.SendMessage("SetPosition", ix);
 					TotalCash = checked(TotalCash - 300);
 					Debug.Log("aqui");
 					ResetSingleButton(UnitType);
@@ -1199,8 +1199,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.y = savedY;
 					spawned.transform.position = pos;
-					spawned.SendMessage("setElement", 5);
-					spawned.SendMessage("setElementLine", ix);
+					spawned.SendMessage("Add_PositionY", 5);
+					spawned.SendMessage("Add_PositionX", ix);
 					// The rock and water tiles are rotated to x 90, y 180 so their sprites face
 					// the camera.
 					angles = spawned.transform.eulerAngles;
@@ -1370,8 +1370,8 @@ public partial class ingame_buttons : MonoBehaviour {
 					// The cell's existing occupant keeps the cell. Setting ActiveHumans5[ix] to 0
 					// clears the occupied mark, which the free-cell test above depends on.
 					ActiveHumans5[ix] = 0;
-					spawned.SendMessage("setBombLine", 5);
-					spawned.SendMessage("setBombLineHor", ix);
+					spawned.SendMessage("SetArray", 5);
+					spawned.SendMessage("SetPosition", ix);
 					TotalCash = checked(TotalCash - 300);
 					ResetSingleButton(UnitType);
 					// placing_unit is not reset in this path. After the drop, UnitType is 0 and

@@ -41,6 +41,7 @@ namespace UnityEngine
 		static readonly Dictionary<MonoBehaviour, int> depths = new Dictionary<MonoBehaviour, int>();
 		static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
 		static double clock;
+		static readonly HashSet<string> printed = new HashSet<string>();
 
 		/// <summary>Seconds a frame: 50 frames a second.</summary>
 		public static float step = 0.02f;
@@ -61,10 +62,19 @@ namespace UnityEngine
 
 		internal static object pendingLevel;
 
+		/// <summary>
+		/// Logs an engine event line and prints it; an error that repeats one already printed on
+		/// this level (a message with no receiver, an exception) is logged but printed once, as a
+		/// collapsed console shows it.
+		/// </summary>
 		public static void Print(string line)
 		{
 			log.Add(line);
-			output?.Invoke(line);
+			bool error = line.EndsWith("has no receiver!") || line.Contains("Exception:");
+			if (!error || printed.Add(line))
+			{
+				output?.Invoke(line);
+			}
 		}
 
 		/// <summary>Forgets every object, timer, input and log line: a fresh engine.</summary>
@@ -81,6 +91,7 @@ namespace UnityEngine
 			depths.Clear();
 			touching.Clear();
 			log.Clear();
+			printed.Clear();
 			buttons.Clear();
 			pendingLevel = null;
 			clock = 0;
@@ -327,6 +338,10 @@ namespace UnityEngine
 		{
 			if (target is GameObject g)
 			{
+				foreach (Transform child in g.transform.children.ToList())
+				{
+					DestroyNow(child.gameObject);
+				}
 				g.destroyed = true;
 				foreach (Component c in g.components)
 				{
@@ -347,33 +362,32 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Sends OnTriggerEnter to both sides when two boxes begin to overlap.</summary>
+		/// <summary>
+		/// Sends OnTriggerEnter to a box's scripts when another box begins to overlap it; only boxes
+		/// whose scripts have OnTriggerEnter are watched.
+		/// </summary>
 		static void RunTriggers()
 		{
-			List<Collider> boxes = live.Where(g => g && g.active).SelectMany(g => g.components).OfType<Collider>().Where(c => c.enabled).ToList();
+			List<(Collider box, (Vector3 min, Vector3 max) bounds)> boxes = live.Where(g => g && g.active).SelectMany(g => g.components)
+				.OfType<Collider>().Where(c => c.enabled).Select(c => (c, c.Box())).ToList();
 			var now = new HashSet<(Collider, Collider)>();
-			for (int i = 0; i < boxes.Count; i++)
+			foreach (var (self, a) in boxes.Where(b => b.box.gameObject.components.OfType<MonoBehaviour>().Any(m => FindMethod(m.GetType(), "OnTriggerEnter", 1) != null)).ToList())
 			{
-				var a = boxes[i].Box();
-				for (int j = i + 1; j < boxes.Count; j++)
+				foreach (var (other, b) in boxes)
 				{
-					var b = boxes[j].Box();
-					if (a.min.x <= b.max.x && b.min.x <= a.max.x && a.min.y <= b.max.y && b.min.y <= a.max.y && a.min.z <= b.max.z && b.min.z <= a.max.z)
+					if (other != self && a.min.x <= b.max.x && b.min.x <= a.max.x && a.min.y <= b.max.y && b.min.y <= a.max.y && a.min.z <= b.max.z && b.min.z <= a.max.z)
 					{
-						now.Add((boxes[i], boxes[j]));
+						now.Add((self, other));
 					}
 				}
 			}
-			foreach (var (a, b) in now.Where(p => !touching.Contains(p)).ToList())
+			foreach (var (self, other) in now.Where(p => !touching.Contains(p)).ToList())
 			{
-				foreach (var (self, other) in new[] { (a, b), (b, a) })
+				if (self && other)
 				{
-					if (self && other)
+					foreach (MonoBehaviour script in self.gameObject.components.OfType<MonoBehaviour>().Where(Runs).ToList())
 					{
-						foreach (MonoBehaviour script in self.gameObject.components.OfType<MonoBehaviour>().Where(Runs).ToList())
-						{
-							CallByName(script, "OnTriggerEnter", other);
-						}
+						CallByName(script, "OnTriggerEnter", other);
 					}
 				}
 			}
@@ -553,6 +567,7 @@ namespace UnityEngine
 					Application.loadedLevel = index;
 				}
 				Application.loadedLevelName = level.ToString();
+				printed.Clear();
 				Print($"LoadLevel {level}");
 				levelLoader?.Invoke(level);
 			}

@@ -215,11 +215,29 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>A copy of the object and its children; references among them point to the copies.</summary>
 		internal GameObject Clone(Vector3 position, Quaternion rotation)
 		{
-			GameObject copy = new GameObject(name + "(Clone)", false) { tag = tag, active = active };
+			var map = new Dictionary<Object, Object>();
+			GameObject copy = Copy(map);
+			foreach (GameObject made in map.Values.OfType<GameObject>())
+			{
+				foreach (Component twin in made.components)
+				{
+					Host.Remap(twin, map);
+				}
+			}
+			copy.transform.position = position;
+			copy.transform.rotation = rotation;
+			Register(copy);
+			return copy;
+		}
+
+		GameObject Copy(Dictionary<Object, Object> map)
+		{
+			GameObject copy = new GameObject(name + (map.Count == 0 ? "(Clone)" : ""), false) { tag = tag, active = active };
 			copy.components.Clear();
-			var map = new Dictionary<Object, Object> { [this] = copy };
+			map[this] = copy;
 			foreach (Component component in components)
 			{
 				Component twin = (Component)component.ShallowCopy();
@@ -228,14 +246,20 @@ namespace UnityEngine
 				copy.components.Add(twin);
 				map[component] = twin;
 			}
-			foreach (Component twin in copy.components)
+			foreach (Transform child in transform.children)
 			{
-				Host.Remap(twin, map);
+				child.gameObject.Copy(map).transform.parent = copy.transform;
 			}
-			copy.transform.position = position;
-			copy.transform.rotation = rotation;
-			Host.Register(copy);
 			return copy;
+		}
+
+		static void Register(GameObject g)
+		{
+			Host.Register(g);
+			foreach (Transform child in g.transform.children)
+			{
+				Register(child.gameObject);
+			}
 		}
 
 		public static GameObject Find(string name) => Host.live.FirstOrDefault(g => g && g.active && g.name == name);
@@ -349,6 +373,33 @@ namespace UnityEngine
 	{
 		Vector3 place;
 		Vector3 angles;
+		Transform parentTransform;
+
+		internal List<Transform> children = new List<Transform>();
+
+		/// <summary>
+		/// The object that this one is a part of: a copy of the parent copies its children, and a
+		/// destroyed parent takes its children with it. Positions stay in world space.
+		/// </summary>
+		public Transform parent
+		{
+			get => parentTransform;
+			set
+			{
+				parentTransform?.children.Remove(this);
+				parentTransform = value;
+				value?.children.Add(this);
+			}
+		}
+
+		/// <summary>The child of that name, or null.</summary>
+		public Transform Find(string childName) => children.FirstOrDefault(c => c.name == childName);
+
+		internal override void ResetState()
+		{
+			parentTransform = null;
+			children = new List<Transform>();
+		}
 
 		public Vector3 localScale = Vector3.one;
 

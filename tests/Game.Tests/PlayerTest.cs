@@ -27,6 +27,7 @@ namespace Game.Tests
 			Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefsFile);
 			Host.output = null;
 			Session.output = printed.Add;
+			UnityEngine.Random.seed = 7;
 			Session.Start();
 		}
 
