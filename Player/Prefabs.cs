@@ -65,36 +65,36 @@ namespace Player
 					return popup;
 
 				// Units: the unit's own script with its starting Health, its weapon scripts.
-				case "knight": return Unit(field, typeof(Knight), 2300, typeof(colisions_closeCombat));
-				case "knight_axe": return Unit(field, typeof(Knight), 2300, typeof(colisions_closeCombat));
-				case "knight_golden_sword": return Unit(field, typeof(KnightG), 3700, typeof(colisions_closeCombat));
-				case "knight_golden_axe": return Unit(field, typeof(KnightG), 3700, typeof(colisions_closeCombat));
-				case "knight_golden_hammer": return Unit(field, typeof(KnightGH), 5000, typeof(colisions_closeCombat));
-				case "machado": return Unit(field, typeof(machado), 4000, typeof(colisions_closeCombat));
-				case "machado_hammer": return Unit(field, typeof(machado), 4500, typeof(colisions_closeCombat));
-				case "machado_shield": return Unit(field, typeof(machadoShield), 4500, typeof(colisions_closeCombat));
-				case "machado_hammer_shield": return Unit(field, typeof(machadoShield), 6000, typeof(colisions_closeCombat));
-				case "machado_helmet_shield": return Unit(field, typeof(machadoShield_Helmet), 7000, typeof(colisions_closeCombat));
-				case "arqueiro": return Shooter(field, typeof(arqueiro), 1500, typeof(arqueiro_Shooting), "arqueiro_shot");
-				case "arqueiro_golden": return Shooter(field, typeof(arqueiroGolden), 2800, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
-				case "arqueiro_golden_helmet": return Shooter(field, typeof(arqueiroGoldenHelmet), 3200, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
-				case "longbow": return Shooter(field, typeof(longbow), 1000, typeof(longbow_Shooting), "longbow_shot");
-				case "longbow_chainmail": return Shooter(field, typeof(longbow_half_mail), 1500, typeof(longbow_Shooting), "longbow_shot");
-				case "longbow_chainmailfull": return Shooter(field, typeof(longbow_full_mail), 2000, typeof(longbow_Shooting), "longbow_shot");
-				case "humano_bacamarte": return Shooter(field, typeof(Bacamarte), 1800, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "humano_shotgun_bacamarte": return Shooter(field, typeof(Bacamarte), 2000, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "humano_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "humano_shotgun_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "gajo_das_bolas": return Shooter(field, typeof(Bolas), 3000, typeof(arqueiro_Shooting), "arqueiro_shot");
-				case "gajo_das_bolas_horns": return Shooter(field, typeof(Bolas), 3000, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
-				case "gajo_das_bolas_helmet": return Shooter(field, typeof(BolasHelmet), 3400, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
-				case "gajo_das_bolas_helmet_horns": return Shooter(field, typeof(BolasHelmet), 3400, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
+				case "knight": return Melee(field, typeof(Knight), 2300);
+				case "knight_axe": return Melee(field, typeof(Knight), 2300);
+				case "knight_golden_sword": return Melee(field, typeof(KnightG), 3700);
+				case "knight_golden_axe": return Melee(field, typeof(KnightG), 3700);
+				case "knight_golden_hammer": return Melee(field, typeof(KnightGH), 5000);
+				case "machado": return Melee(field, typeof(machado), 4000);
+				case "machado_hammer": return Melee(field, typeof(machado), 4500);
+				case "machado_shield": return Melee(field, typeof(machadoShield), 4500);
+				case "machado_hammer_shield": return Melee(field, typeof(machadoShield), 6000);
+				case "machado_helmet_shield": return Melee(field, typeof(machadoShield_Helmet), 7000);
+				case "arqueiro": return Shooter(field, typeof(arqueiro), 1500, 1, typeof(arqueiro_Shooting), "arqueiro_shot");
+				case "arqueiro_golden": return Shooter(field, typeof(arqueiroGolden), 2800, 1, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
+				case "arqueiro_golden_helmet": return Shooter(field, typeof(arqueiroGoldenHelmet), 3200, 1, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
+				case "longbow": return Shooter(field, typeof(longbow), 1000, 1, typeof(longbow_Shooting), "longbow_shot");
+				case "longbow_chainmail": return Shooter(field, typeof(longbow_half_mail), 1500, 1, typeof(longbow_Shooting), "longbow_shot");
+				case "longbow_chainmailfull": return Shooter(field, typeof(longbow_full_mail), 2000, 1, typeof(longbow_Shooting), "longbow_shot");
+				case "humano_bacamarte": return Shooter(field, typeof(Bacamarte), 1800, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
+				case "humano_shotgun_bacamarte": return Shooter(field, typeof(Bacamarte), 2000, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
+				case "humano_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
+				case "humano_shotgun_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
+				case "gajo_das_bolas": return Shooter(field, typeof(Bolas), 3000, 3, typeof(arqueiro_Shooting), "arqueiro_shot");
+				case "gajo_das_bolas_horns": return Shooter(field, typeof(Bolas), 3000, 3, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
+				case "gajo_das_bolas_helmet": return Shooter(field, typeof(BolasHelmet), 3400, 3, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
+				case "gajo_das_bolas_helmet_horns": return Shooter(field, typeof(BolasHelmet), 3400, 3, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
 
 				// Shots: each flies from its shooter and hurts the first orc it reaches.
-				case "arqueiro_shot": return Make(field, "SimpleArrow", null, typeof(arqueiro_shot));
-				case "arqueiro_shotHeavy": return Make(field, "SimpleArrow", null, typeof(arqueiro_shotHeavy));
-				case "longbow_shot": return Make(field, "SimpleArrow", null, typeof(longbow_shot));
-				case "shotgun_shot": return Make(field, "SimpleArrow", null, typeof(arqueiro_shot), typeof(Shotgun));
+				case "arqueiro_shot": return Shot(field, 100, typeof(arqueiro_shot));
+				case "arqueiro_shotHeavy": return Shot(field, 150, typeof(arqueiro_shotHeavy));
+				case "longbow_shot": return Shot(field, 200, typeof(longbow_shot));
+				case "shotgun_shot": return Shot(field, 200, typeof(arqueiro_shot), typeof(Shotgun));
 
 				// Tools placed on the grid.
 				case "bomb": return Make(field, "Untagged", null, typeof(Bomb));
@@ -135,12 +135,37 @@ namespace Player
 			return prefab;
 		}
 
-		static GameObject Shooter(string field, Type kind, int health, Type shooting, string shot)
+		/// <summary>A melee unit: 100 a blow, with the sword's sound (unit kind 4).</summary>
+		static GameObject Melee(string field, Type kind, int health)
+		{
+			GameObject prefab = Unit(field, kind, health, typeof(colisions_closeCombat));
+			var weapon = prefab.GetComponent<colisions_closeCombat>();
+			weapon.CloseCombat = 100;
+			weapon.myUnit = 4;
+			return prefab;
+		}
+
+		/// <summary>
+		/// A shooting unit: its shots, and 50 a blow at close range with the arrow's sound (unit
+		/// kind 3); tipo counts it against its cap (1 archers, 2 shotguns, 3 bolas).
+		/// </summary>
+		static GameObject Shooter(string field, Type kind, int health, int tipo, Type shooting, string shot)
 		{
 			GameObject prefab = Unit(field, kind, health, typeof(colisions));
+			var weapon = prefab.GetComponent<colisions>();
+			weapon.CloseCombat = 50;
+			weapon.myUnit = 3;
+			weapon.tipoUnidade = tipo;
 			Component gun = prefab.AddComponent(shooting);
 			Set(gun, "Shoot", Get(shot));
 			Fill(prefab);
+			return prefab;
+		}
+
+		static GameObject Shot(string field, int damage, params Type[] scripts)
+		{
+			GameObject prefab = Make(field, "SimpleArrow", null, scripts);
+			Set(prefab.GetComponent(scripts[0]), "HitDamage", damage);
 			return prefab;
 		}
 

@@ -110,7 +110,7 @@ public class arqueiro_shot : MonoBehaviour {
 					
 					target1.SendMessage("updateClose_toSee", 1);
 					
-					target1.SendMessage("Hit", this.HitDamage + venom);
+					target1.SendMessage("TakeDamage", this.HitDamage + venom);
 					
 					// Destroy takes effect after the frame, so the loop may still hit other
 					// targets in range this frame.

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Heavy arrow; same flight and lane test as the normal arrow, but each hit sends both Hit and
-/// Hit2.
+/// Heavy arrow; same flight and lane test as the normal arrow, but each hit sends TakeDamage
+/// twice.
 /// </summary>
 public class arqueiro_shotHeavy : MonoBehaviour {
 	public float counter_To_visible;
@@ -85,7 +85,7 @@ public class arqueiro_shotHeavy : MonoBehaviour {
 					moveOrcSoldier d1 = (moveOrcSoldier) target1.GetComponent(typeof(moveOrcSoldier));
 					if(d1){
 						// Only this enemy type adds 20 to the damage, e.g. HitDamage 10 deals 30
-						// through each of Hit and Hit2.
+						// through each of the two TakeDamage messages.
 						venom = 20;
 						isDead = ((moveOrcSoldier)target1.GetComponent(typeof(moveOrcSoldier))).IsDead();
 						isWarrior = 1;
@@ -109,8 +109,8 @@ public class arqueiro_shotHeavy : MonoBehaviour {
 					MainScene.SendMessage("cleanWeaponEvent");
 					target1.SendMessage("updateClose_toSee", 1);
 					
-					target1.SendMessage("Hit", this.HitDamage + venom);
-					target1.SendMessage("Hit2", this.HitDamage + venom);
+					target1.SendMessage("TakeDamage", this.HitDamage + venom);
+					target1.SendMessage("TakeDamage", this.HitDamage + venom);
 					// Destroy takes effect after the frame, so the loop may still hit other
 					// targets in range this frame.
 					Destroy(this.gameObject);

@@ -78,7 +78,7 @@ public class colisions
             counter_to_resume_shooting = counter_to_resume_shooting - 4.9f * Time.deltaTime;
             inside = 0;
             GameObject[] enemys = null;
-            enemys = GameObject.FindGameObjectsWithTag("Unit");
+            enemys = GameObject.FindGameObjectsWithTag("InimigosMontados");
             foreach(GameObject gameOBJ in enemys)
             {
                 //  check2 if Unit is facing to enemy
@@ -144,7 +144,7 @@ public class colisions
                     if(vida == 0)
                     {
                         gameOBJ.SendMessage("resumeNormalVelocity");
-                        gameOBJ.SendMessage("setTipo");
+                        gameOBJ.SendMessage("setTipo", 1);
                         this.gameObject.SendMessage("setTipo");
                         this.gameObject.SendMessage("StopSlow");
                         inside = 1;
@@ -156,8 +156,8 @@ public class colisions
                             if(counter_sword > 0.3f)
                             {
                                 gameOBJ.SendMessage("setFace", 0);
-                                gameOBJ.SendMessage("Sword",(CloseCombat+plusArmour));
-                                gameOBJ.SendMessage("attacked",this.gameObject);
+                                gameOBJ.SendMessage("TakeDamage",(CloseCombat+plusArmour));
+                                gameOBJ.SendMessage("theAttacker",this.gameObject);
                                 // After the first strike in a frame, later foes in range see
                                 // counter_sword at 0 and are not hit until the next cooldown.
                                 counter_sword = 0;
@@ -168,32 +168,32 @@ public class colisions
                                     // arrow sound; other values play none.
                                     if(myUnit == 1)
                                     {
-                                        MainScene.SendMessage("playSwordSound");
+                                        MainScene.SendMessage("Sword_Fight");
                                     }
                                     else
                                         if(myUnit == 2)
                                         {
-                                            MainScene.SendMessage("playArrowSound");
+                                            MainScene.SendMessage("Arrow_Hitting");
                                         }
                             else
                                 if(myUnit == 4)
                                 {
-                                    MainScene.SendMessage("playSwordSound");
+                                    MainScene.SendMessage("Sword_Fight");
                                 }
                         else
                             if (myUnit == 3)
                             {
-                                MainScene.SendMessage("playArrowSound");
+                                MainScene.SendMessage("Arrow_Hitting");
                             }
                     else
                         if (myUnit == 5)
                         {
-                            MainScene.SendMessage("playArrowSound");
+                            MainScene.SendMessage("Arrow_Hitting");
                         }
                         else
                             if (myUnit == 6)
                             {
-                                MainScene.SendMessage("playSwordSound");
+                                MainScene.SendMessage("Sword_Fight");
                             }
                                 }
                             }
@@ -210,11 +210,11 @@ public class colisions
             if(inside == 0)
             {
                 fight = 0;
-                // Full speed waits for the dead-foe delay, but normal velocity is restored at
+                // Shooting waits for the dead-foe delay, but normal velocity is restored at
                 // once.
                 if(counter_to_resume_shooting <= 0)
                 {
-                    this.gameObject.SendMessage("resumeVelocity");
+                    this.gameObject.SendMessage("ResumeShooting");
                 }
                 this.gameObject.SendMessage("resumeNormalVelocity");
             }
@@ -225,12 +225,12 @@ public class colisions
                 // Set first so the units ahead are released only once after death.
                 Give_Instructions = 1;
                 GameObject[] enemys = null;
-                enemys = GameObject.FindGameObjectsWithTag("Unit");
+                enemys = GameObject.FindGameObjectsWithTag("InimigosMontados");
                 foreach(GameObject gameOBJ in enemys)
                 {
                     if(gameOBJ.transform.position.z == this.transform.position.z && gameOBJ.transform.position.x > this.transform.position.x && gameOBJ.transform.position.x < (this.transform.position.x+4))
                     {
-                        gameOBJ.SendMessage("resumeShooting");
+                        gameOBJ.SendMessage("ResumeShooting");
                         gameOBJ.SendMessage("resumeHittingArrow");
                         StartCoroutine(wait());
                     }
@@ -257,9 +257,9 @@ public class colisions
         // Set before anything else so Update stops fighting while the unit waits to be destroyed.
         Dead_meat = 1;
         // Frees the grid cell by its column and row.
-        MainScene.SendMessage("putFalse",posX);
-        MainScene.SendMessage("putFalse2",posY);
-        MainScene.SendMessage("idUnitDestroyed",tipoUnidade);
+        MainScene.SendMessage("ClearArrayX",posX);
+        MainScene.SendMessage("ClearArrayY",posY);
+        MainScene.SendMessage("Addtipo",tipoUnidade);
         // The object stays in the scene for 2 seconds before it is removed.
         yield return new WaitForSeconds(2);
         Destroy(this.gameObject);

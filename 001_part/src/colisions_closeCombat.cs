@@ -77,14 +77,14 @@ public class colisions_closeCombat
             counter_sword = counter_sword + 1 * Time.deltaTime;
             inside = 0;
             GameObject[] enemys = null;
-            enemys = GameObject.FindGameObjectsWithTag("Unit");
+            enemys = GameObject.FindGameObjectsWithTag("InimigosMontados");
             foreach(GameObject gameOBJ in enemys)
             {
                 //  check2 if Unit is facing to enemy
                 if((gameOBJ.transform.position.z == this.transform.position.z) && (gameOBJ.transform.position.x > this.transform.position.x)&&(gameOBJ.transform.position.x < (this.transform.position.x+4)))
                 {
                     gameOBJ.SendMessage("resumeNormalVelocity");
-                    gameOBJ.SendMessage("setTipo");
+                    gameOBJ.SendMessage("setTipo", 0);
                     this.gameObject.SendMessage("setTipo");
                     inside = 1;
                     // fight is only set at the end of this block, so the first frame of contact
@@ -151,8 +151,8 @@ public class colisions_closeCombat
 									}
 								}
                             }
-                            gameOBJ.SendMessage("Sword",(CloseCombat)+plusArmour);
-                            gameOBJ.SendMessage("attacked",this.gameObject);
+                            gameOBJ.SendMessage("TakeDamage",(CloseCombat)+plusArmour);
+                            gameOBJ.SendMessage("theAttacker",this.gameObject);
                             // Only the first foe struck in a frame plays a sound and resets the
                             // cooldown; later foes in that frame see counter_sword at 0 and are
                             // skipped.
@@ -163,15 +163,15 @@ public class colisions_closeCombat
                                 // values play none.
                                 if(myUnit == 4)
                                 {
-                                    MainScene.SendMessage("playSwordSound");
+                                    MainScene.SendMessage("Sword_Fight");
                                 }
                                 if(myUnit == 3)
                                 {
-                                    MainScene.SendMessage("playArrowSound");
+                                    MainScene.SendMessage("Arrow_Hitting");
                                 }
                                 if(myUnit == 6)
                                 {
-                                    MainScene.SendMessage("playSwordSound");
+                                    MainScene.SendMessage("Sword_Fight");
                                 }
                                 counter_sword = 0;
                             }
@@ -194,12 +194,12 @@ public class colisions_closeCombat
                 // Set first so the units ahead are released only once after death.
                 Give_Instructions = 1;
                 GameObject[] enemys = null;
-                enemys = GameObject.FindGameObjectsWithTag("Unit");
+                enemys = GameObject.FindGameObjectsWithTag("InimigosMontados");
                 foreach(GameObject gameOBJ in enemys)
                 {
                     if(gameOBJ.transform.position.z == this.transform.position.z && gameOBJ.transform.position.x > this.transform.position.x && gameOBJ.transform.position.x < (this.transform.position.x+4))
                     {
-                        gameOBJ.SendMessage("resumeShooting");
+                        gameOBJ.SendMessage("ResumeShooting");
                         gameOBJ.SendMessage("resumeHittingSword");
                         StartCoroutine(wait());
                     }
@@ -225,8 +225,8 @@ public class colisions_closeCombat
         Dead_meat = 1;
         // Frees the grid cell by its column and row; this variant does not report the destroyed
         // unit type.
-        MainScene.SendMessage("putFalse",posX);
-        MainScene.SendMessage("putFalse2",posY);
+        MainScene.SendMessage("ClearArrayX",posX);
+        MainScene.SendMessage("ClearArrayY",posY);
         yield return new WaitForSeconds(2);
         Destroy(this.gameObject);
     }

@@ -38,7 +38,7 @@ public partial class ingame_buttons : MonoBehaviour {
         }
 
         GameObject[] Orcs;
-        Orcs = GameObject.FindGameObjectsWithTag ("Orc");
+        Orcs = GameObject.FindGameObjectsWithTag ("InimigosMontados");
         foreach(GameObject Orc_el in Orcs)
          Destroy(Orc_el);
             

@@ -346,6 +346,8 @@ public partial class ingame_buttons : MonoBehaviour
         // stale.
         original.SendMessage("SetY", original.transform.position.y);
         original.SendMessage("SetZ", original.transform.position.z);
+        // The orc starts from its own Health.
+        original.SendMessage("Initialize_Orc");
     }
 
     /// <summary>
@@ -496,6 +498,8 @@ public partial class ingame_buttons : MonoBehaviour
 
         original.SendMessage("SetY", original.transform.position.y);
         original.SendMessage("SetZ", original.transform.position.z);
+        // The orc starts from its own Health.
+        original.SendMessage("Initialize_Orc");
     }
 
     /// <summary>
@@ -622,6 +626,8 @@ public partial class ingame_buttons : MonoBehaviour
 
         original.SendMessage("SetY", original.transform.position.y);
         original.SendMessage("SetZ", original.transform.position.z);
+        // The orc starts from its own Health.
+        original.SendMessage("Initialize_Orc");
     }
 
     /// <summary>
@@ -756,6 +762,8 @@ public partial class ingame_buttons : MonoBehaviour
 
         gameObject.SendMessage("SetY", gameObject.transform.position.y);
         gameObject.SendMessage("SetZ", gameObject.transform.position.z);
+        // The orc starts from its own Health.
+        gameObject.SendMessage("Initialize_Orc");
     }
 
     /// <summary>
@@ -890,6 +898,8 @@ public partial class ingame_buttons : MonoBehaviour
 
         original.SendMessage("SetY", original.transform.position.y);
         original.SendMessage("SetZ", original.transform.position.z);
+        // The orc starts from its own Health.
+        original.SendMessage("Initialize_Orc");
     }
 
     /// <summary>
@@ -1011,6 +1021,8 @@ public partial class ingame_buttons : MonoBehaviour
 
         original.SendMessage("SetY", original.transform.position.y);
         original.SendMessage("SetZ", original.transform.position.z);
+        // The orc starts from its own Health.
+        original.SendMessage("Initialize_Orc");
     }
 
     /// <summary>
@@ -1133,5 +1145,7 @@ public partial class ingame_buttons : MonoBehaviour
 
         original.SendMessage("SetY", original.transform.position.y);
         original.SendMessage("SetZ", original.transform.position.z);
+        // The orc starts from its own Health.
+        original.SendMessage("Initialize_Orc");
     }
 }

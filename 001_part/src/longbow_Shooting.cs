@@ -68,7 +68,7 @@ public class longbow_Shooting : MonoBehaviour
 			// posX starts at 9000 as the "nearest so far" marker, so any enemy up to x 10.5 beats
 			// it.
 			posX = 9000;
-			GameObject[] enemies = GameObject.FindGameObjectsWithTag("Daniel");
+			GameObject[] enemies = GameObject.FindGameObjectsWithTag("InimigosMontados");
 			foreach (GameObject enemy in enemies)
 			{
 				// Only enemies in the same z lane, to the right of the archer and at x no more
@@ -98,7 +98,7 @@ public class longbow_Shooting : MonoBehaviour
 		{
 			return;
 		}
-		gameObject.SendMessage("Archer_Shoot");
+		gameObject.SendMessage("Fire");
 		alvo = oAlvo.transform.position;
 		MainScene.SendMessage("Long_Coin");
 		conta_time = 0f;

@@ -77,7 +77,7 @@ public class longbow_shot : MonoBehaviour
 			transform.eulerAngles = angles;
 			Arrowcounter += 0.5f * Time.deltaTime;
 		}
-		GameObject[] enemies = GameObject.FindGameObjectsWithTag("Daniel");
+		GameObject[] enemies = GameObject.FindGameObjectsWithTag("InimigosMontados");
 		foreach (GameObject enemy in enemies)
 		{
 			// The arrow's z is one less than its lane, so +1 matches enemies in the archer's lane.
@@ -110,7 +110,7 @@ public class longbow_shot : MonoBehaviour
 								hitEffect.transform.eulerAngles = effectAngles;
 								MainScene.SendMessage("Bowonce");
 								enemy.SendMessage("ChangeState", 4);
-								enemy.SendMessage("gotShot", HitDamage);
+								enemy.SendMessage("TakeDamage", HitDamage);
 								// The arrow is destroyed on the first live enemy it hits. The loop
 								// still runs over the other enemies this frame.
 								Object.Destroy(gameObject);

@@ -226,7 +226,7 @@ public class moveArcher : MonoBehaviour
                 }
                 
                 if(transform.position.x > posX){
-                    gameObject.SendMessage("Archer_Step");
+                    gameObject.SendMessage("Walk");
                     Move_Archer();
                 }else{
                     Shooting_time = 1;
@@ -252,7 +252,7 @@ public class moveArcher : MonoBehaviour
                             if(counter_to_shoot > Time_to_Shoot){
                             counter_to_shoot = 0;
                                 
-                            gameObject.SendMessage("Archer_Shooting");
+                            gameObject.SendMessage("Fight");
                             GameObject unidadeShoot = (GameObject) Instantiate(Shoot, new Vector3(0, 0, 0), Quaternion.identity);
                             unidadeShoot.transform.position = transform.position;
                             
@@ -273,7 +273,7 @@ public class moveArcher : MonoBehaviour
                     }
                 }else{
                     // Between shots, every frame sends EndAttackArcher.
-                    gameObject.SendMessage("EndAttackArcher");
+                    gameObject.SendMessage("Idle");
                 }
             }
 
@@ -372,7 +372,7 @@ public class moveArcher : MonoBehaviour
         unidadeScore.transform.position = pscore;
 
         yield return new WaitForSeconds(2);
-        main_gui.SendMessage("AddMoneyArcher");
+        main_gui.SendMessage("Add_Score");
         Destroy(gameObject);
     }
 }

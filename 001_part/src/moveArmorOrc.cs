@@ -242,7 +242,7 @@ public class moveArmorOrc : MonoBehaviour
     public virtual void game_over()
     {
 
-        main_gui.SendMessage("ShoutMessage");
+        main_gui.SendMessage("Game_Over");
     }
 
     public virtual void Stop()
@@ -365,7 +365,7 @@ public class moveArmorOrc : MonoBehaviour
         zzz3.z = zzz2;
         unidade.transform.position = zzz3;
         yield return new WaitForSeconds(2);
-        main_gui.SendMessage("set_LessCoin");
+        main_gui.SendMessage("Add_Score");
         Destroy(gameObject);
     }
 

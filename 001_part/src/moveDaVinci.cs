@@ -112,7 +112,7 @@ public class moveDaVinci : MonoBehaviour
     public virtual void game_over()
     {
 
-        main_gui.SendMessage("ShoutMessage");
+        main_gui.SendMessage("Game_Over");
     }
 
     public virtual void Stop()
@@ -234,7 +234,7 @@ public class moveDaVinci : MonoBehaviour
         zzz2.z = zzz5;
         unidade.transform.position = zzz2;
 
-        main_gui.SendMessage("set_LessCoin");
+        main_gui.SendMessage("Add_Score");
         main_gui.SendMessage("set_Deadthenormalorc");
         Destroy(gameObject);
     }

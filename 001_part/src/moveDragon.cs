@@ -208,7 +208,7 @@ public class moveDragon : MonoBehaviour
     public virtual void game_over()
     {
 
-        main_gui.SendMessage("ShoutMessage");
+        main_gui.SendMessage("Game_Over");
     }
 
     public virtual void Stop()
@@ -388,7 +388,7 @@ public class moveDragon : MonoBehaviour
         Vector3 zzz3 = unidade.transform.position;
         zzz3.z = zzz2;
         unidade.transform.position = zzz3;
-        main_gui.SendMessage("set_LessCoin");
+        main_gui.SendMessage("Add_Score");
         Destroy(gameObject);
     }
 

@@ -192,7 +192,7 @@ public class moveOgre : MonoBehaviour
 
 		public virtual void game_over()
 		{
-			this.main_gui.SendMessage("game_over");
+			this.main_gui.SendMessage("Game_Over");
 		}
 
 		public virtual void Stop()
@@ -294,7 +294,7 @@ public class moveOgre : MonoBehaviour
 		}
 
 		/// <summary>
-		/// The score marker is created and add_score sent only after the 2 second wait, at z = 6.
+		/// The score marker is created and Add_Score sent only after the 2 second wait, at z = 6.
 		/// </summary>
 		public virtual IEnumerator Dead()
 		{
@@ -324,7 +324,7 @@ public class moveOgre : MonoBehaviour
 			auxposicao.z = time7 = auxpoz;
 			Vector3 time8;
 			unidade.transform.position = time8 = auxposicao;
-			this.main_gui.SendMessage("add_score");
+			this.main_gui.SendMessage("Add_Score");
 			Object.Destroy(this.gameObject);
 		}
 

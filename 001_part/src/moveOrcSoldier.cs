@@ -167,7 +167,7 @@ public class moveOrcSoldier : MonoBehaviour
 
 		public virtual void game_over()
 		{
-			this.main_gui.SendMessage("game_over");
+			this.main_gui.SendMessage("Game_Over");
 		}
 
 		public virtual void Stop()
@@ -248,7 +248,7 @@ public class moveOrcSoldier : MonoBehaviour
 		}
 
 		/// <summary>
-		/// Unlike moveOgre, the score marker appears at once and only add_score waits the 2
+		/// Unlike moveOgre, the score marker appears at once and only Add_Score waits the 2
 		/// seconds.
 		/// </summary>
 		public virtual IEnumerator Dead()
@@ -279,7 +279,7 @@ public class moveOrcSoldier : MonoBehaviour
 			Vector3 time8;
 			unidade.transform.position = time8 = auxposicao;
 			yield return new WaitForSeconds(2);
-			this.main_gui.SendMessage("add_score");
+			this.main_gui.SendMessage("Add_Score");
 			Object.Destroy(this.gameObject);
 		}
 

@@ -167,7 +167,7 @@ public class moveShieldOrc : MonoBehaviour
 
 		public virtual void game_over()
 		{
-			this.main_gui.SendMessage("game_over");
+			this.main_gui.SendMessage("Game_Over");
 		}
 
 		public virtual void Stop()
@@ -254,7 +254,7 @@ public class moveShieldOrc : MonoBehaviour
 		}
 
 		/// <summary>
-		/// The score marker is spawned at z = 6 right away, and add_score is sent only after the 2
+		/// The score marker is spawned at z = 6 right away, and Add_Score is sent only after the 2
 		/// second wait.
 		/// </summary>
 		public virtual IEnumerator Dead()
@@ -285,7 +285,7 @@ public class moveShieldOrc : MonoBehaviour
 			Vector3 time8;
 			unidade.transform.position = time8 = auxposicao;
 			yield return new WaitForSeconds(2);
-			this.main_gui.SendMessage("add_score");
+			this.main_gui.SendMessage("Add_Score");
 			Object.Destroy(this.gameObject);
 		}
 

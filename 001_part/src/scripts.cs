@@ -102,7 +102,7 @@ public class colisions_rock : MonoBehaviour
 			// The explosion keeps the rock's x and y, but its z is always set to 80.
 			explosionPosition.z = newZ;
 			explosion.transform.position = explosionPosition;
-			gameObject.SendMessage("Destroy");
+			gameObject.SendMessage("Dead");
 		}
 	}
 
@@ -150,7 +150,7 @@ public class colisions_rock : MonoBehaviour
 			Vector3 explosionPosition = explosion.transform.position;
 			explosionPosition.z = newZ;
 			explosion.transform.position = explosionPosition;
-			gameObject.SendMessage("Destroy");
+			gameObject.SendMessage("Dead");
 		}
 	}
 
@@ -165,7 +165,7 @@ public class colisions_rock : MonoBehaviour
 			counter_sword += 1 * Time.deltaTime;
 			inside = 0;
 			gameObjects = null;
-			gameObjects = (GameObject[])GameObject.FindGameObjectsWithTag("Gump");
+			gameObjects = (GameObject[])GameObject.FindGameObjectsWithTag("InimigosMontados");
 			int i = 0;
 			foreach (GameObject obj in gameObjects)
 			{
@@ -198,7 +198,7 @@ public class colisions_rock : MonoBehaviour
 		{
 			// This is set before the loop, so the death instructions are sent only once.
 			Give_Instructions = 1;
-			gameObjects = (GameObject[])GameObject.FindGameObjectsWithTag("Gump");
+			gameObjects = (GameObject[])GameObject.FindGameObjectsWithTag("InimigosMontados");
 			int i = 0;
 			foreach (GameObject obj in gameObjects)
 			{
@@ -224,8 +224,8 @@ public class colisions_rock : MonoBehaviour
 		// The rock is hidden and its board cell is freed right away. The object itself is
 		// destroyed 2 s later.
 		transform.renderer.enabled = false;
-		MainScene.SendMessage("Remove_Last_PosX", posX);
-		MainScene.SendMessage("Remove_Last_PosY", posY);
+		MainScene.SendMessage("ClearArrayX", posX);
+		MainScene.SendMessage("ClearArrayY", posY);
 		yield return new UnityEngine.WaitForSeconds(2);
 		Destroy(this.gameObject);
 	}

@@ -65,20 +65,22 @@ public class superBomb :MonoBehaviour
 	public virtual void Start()
 	{
 		MainScene = GameObject.FindWithTag("MainScene");
+		// The blast starts once the bomb is placed.
+		go = 1;
 	}
 		
 	public virtual void SearchOrcs(){
         int verify = 0;
 		GameObject[] allOrcs = null;
-		allOrcs = GameObject.FindGameObjectsWithTag("Orc");
+		allOrcs = GameObject.FindGameObjectsWithTag("InimigosMontados");
 		foreach (GameObject item in allOrcs){
 			// Exact float comparison, so only orcs placed exactly on the lane's z are hit.
 			if(item.transform.position.z == Array_Value){
-				item.SendMessage("orc_dies");
+				item.SendMessage("Burn");
                 // orc_died is sent once per search no matter how many orcs die, while the saved
                 // count goes up once per orc.
                 if(verify==0){
-					MainScene.SendMessage("orc_died");
+					MainScene.SendMessage("PlayOrcDie");
 				}
 				verify = 1;
                 // GetInt returns 0 for a missing key, so the count starts from zero.
@@ -89,7 +91,7 @@ public class superBomb :MonoBehaviour
 	}
 	
 	public virtual void BombExplodes(){
-		MainScene.SendMessage("left");		
+		MainScene.SendMessage("BombExplodes");		
 	}
 	
     /// <summary>
@@ -111,7 +113,7 @@ public class superBomb :MonoBehaviour
 						{
 							bomb1.SetActiveRecursively(true);
 						}
-						// The main scene receives left five times per bomb: at 0.10, 0.23, 0.39,
+						// The main scene receives BombExplodes five times per bomb: at 0.10, 0.23, 0.39,
 						// 0.59 and 0.75 s.
 						BombExplodes();
 					}			

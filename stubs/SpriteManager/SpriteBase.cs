@@ -58,8 +58,8 @@ public class SpriteBase : MonoBehaviour
 	/// <summary>The frame of the current clip that shows now.</summary>
 	public int frame { get; private set; }
 
-	/// <summary>The name of the clip that plays now, or null.</summary>
-	public string currentClip => playing ? (string)current.name : null;
+	/// <summary>The name of the clip that plays now, or that played last; null before any.</summary>
+	public string currentClip => current != null ? (string)current.name : null;
 
 	protected virtual void Start()
 	{
@@ -102,8 +102,8 @@ public class SpriteBase : MonoBehaviour
 		ShowFrame(reverse ? FrameCount(current) - 1 : 0);
 	}
 
-	/// <summary>The index of the clip that plays now, or -1.</summary>
-	public int getCurrentAnimation() => playing ? System.Array.IndexOf(animations, current) : -1;
+	/// <summary>The index of the clip that plays now, or that played last; -1 before any.</summary>
+	public int getCurrentAnimation() => current != null ? System.Array.IndexOf(animations, (object)current) : -1;
 
 	public bool IsAnimating() => playing && !paused;
 

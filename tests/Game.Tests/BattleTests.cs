@@ -7,22 +7,6 @@ namespace Game.Tests
 	/// <summary>The battle: started from the army setup's Go, played on typed clicks.</summary>
 	public class BattleTests : PlayerTest
 	{
-		/// <summary>Loads the battle scene at a level, buys the cards clicked, and presses Go.</summary>
-		protected ingame_buttons Battle(int level, int cash, params string[] cards)
-		{
-			PlayerPrefs.SetInt("Level_Number", level);
-			PlayerPrefs.SetInt("Final_Score", cash);
-			Do("load 3", "wait 0.5");
-			foreach (string card in cards)
-			{
-				Do("click " + card, "click 875 610");
-			}
-			Do("move 880 710", "click 880 710");
-			return Find<ingame_buttons>();
-		}
-
-		protected const string KnightCard = "70 180";
-
 		static GameObject[] Orcs => GameObject.FindGameObjectsWithTag("InimigosMontados");
 
 		[Fact]

@@ -50,6 +50,22 @@ namespace Game.Tests
 		/// <summary>Errors and exceptions that the engine logged while the game ran.</summary>
 		protected static List<string> Faults => Host.log.Where(l => l.StartsWith("Error") || l.Contains("Exception:")).ToList();
 
+		/// <summary>Loads the battle scene at a level, buys the cards clicked, and presses Go.</summary>
+		protected ingame_buttons Battle(int level, int cash, params string[] cards)
+		{
+			PlayerPrefs.SetInt("Level_Number", level);
+			PlayerPrefs.SetInt("Final_Score", cash);
+			Do("load 3", "wait 0.5");
+			foreach (string card in cards)
+			{
+				Do("click " + card, "click 875 610");
+			}
+			Do("move 880 710", "click 880 710");
+			return Find<ingame_buttons>();
+		}
+
+		protected const string KnightCard = "70 180";
+
 		protected static T Find<T>() where T : Component => Host.live.Select(g => g.GetComponent<T>()).FirstOrDefault(c => c != null);
 	}
 }

@@ -1,0 +1,117 @@
+using System.Linq;
+using Player;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	/// <summary>Units, orcs, shots and tools in a battle started as a player starts it.</summary>
+	public class CombatTests : PlayerTest
+	{
+		static GameObject[] Orcs => GameObject.FindGameObjectsWithTag("InimigosMontados");
+
+		/// <summary>The GUI y of the middle of the row whose lane has this z.</summary>
+		static int RowY(float z) => (6 - (int)z / 10) * 128 + 64;
+
+		/// <summary>Waits for the first orc of the wave and places the unit of slot 1 on its row.</summary>
+		GameObject PlaceBeforeFirstOrc(int column, float wait = 17)
+		{
+			Do($"wait {wait}");
+			GameObject orc = Orcs.First();
+			Do("click 250 40", $"move {column * 103 + 50} {RowY(orc.transform.position.z)}", $"click {column * 103 + 50} {RowY(orc.transform.position.z)}");
+			return orc;
+		}
+
+		[Fact]
+		public void Orcs_walk_their_lane_and_one_past_the_end_loses_the_game()
+		{
+			ingame_buttons battle = Battle(2, 1000, KnightCard);
+			Do("wait 9");
+			GameObject orc = Orcs.First();
+			float z = orc.transform.position.z;
+			float x = orc.transform.position.x;
+			Do("wait 10");
+			Assert.Equal(x - 6f, orc.transform.position.x, 1);
+			Assert.Equal(z, orc.transform.position.z);
+			Do("wait 40");
+			Assert.False(orc);
+			Assert.Contains("Play defeat_tune on MainScene", Log);
+			Assert.Equal(1, battle.Game_About_To_Be_Over);
+		}
+
+		[Fact]
+		public void A_knight_and_an_orc_that_meet_trade_blows_until_the_orc_dies_and_scores()
+		{
+			ingame_buttons battle = Battle(2, 1000, KnightCard);
+			GameObject orc = PlaceBeforeFirstOrc(4);
+			GameObject knight = GameObject.Find("knight(Clone)");
+			var walker = orc.GetComponent<moveOrcSoldier>();
+			Assert.True(walker.theDamage > 0 && walker.theDamage == walker.originalDamage);
+			int cash = battle.TotalCash;
+			for (int second = 0; second < 30 && orc.tag != "OrcDie"; second++)
+			{
+				Do("wait 1");
+			}
+			Assert.Equal("OrcDie", orc.tag);
+			Assert.Equal("die", orc.GetComponent<Sprite>().currentClip);
+			Assert.NotNull(GameObject.Find("MakeScore(Clone)"));
+			Assert.True(knight.GetComponent<Knight>().Health < 2300);
+			Do("wait 2.5");
+			Assert.False(orc);
+			Assert.Equal(cash + 30, battle.TotalCash);
+		}
+
+		[Fact]
+		public void An_archer_fires_at_a_live_orc_ahead_and_fires_again_while_the_lane_is_clear()
+		{
+			Battle(2, 1000, "670 180");
+			GameObject orc = PlaceBeforeFirstOrc(2, 21);
+			var walker = orc.GetComponent<moveOrcSoldier>();
+			Do("wait 2.6");
+			Assert.NotNull(GameObject.Find("arqueiro_shot(Clone)"));
+			Do("wait 1.5");
+			Assert.Equal(walker.originalDamage - 120, walker.theDamage);
+			Do("wait 2.6");
+			Assert.Equal(walker.originalDamage - 240, walker.theDamage);
+		}
+
+		[Fact]
+		public void Every_unit_and_orc_class_marks_its_wounds_and_dies_at_zero()
+		{
+			Battle(2, 1000, KnightCard);
+			string[] units = { "knight", "knight_golden_sword", "knight_golden_hammer", "machado", "machado_shield", "machado_helmet_shield",
+				"arqueiro", "arqueiro_golden", "arqueiro_golden_helmet", "longbow", "longbow_chainmail", "longbow_chainmailfull",
+				"humano_bacamarte", "humano_helmet_bacamarte", "gajo_das_bolas", "gajo_das_bolas_helmet" };
+			foreach (string name in units)
+			{
+				var unit = (GameObject)Object.Instantiate(Prefabs.Get(name), new Vector3(0, 0, 70), Quaternion.identity);
+				Do("wait 0.1");
+				var script = (MonoBehaviour)unit.GetComponents(typeof(MonoBehaviour)).First(s => s.GetType().Assembly.GetName().Name == "Game" && s.GetType().GetField("health4") != null);
+				int health = (int)script.GetType().GetField("Health").GetValue(script);
+				int health4 = (int)script.GetType().GetField("health4").GetValue(script);
+				GameObject heart = unit.transform.Find("heart").gameObject;
+				unit.SendMessage("TakeDamage", health - health4 + 1);
+				Assert.True(heart.renderer.material.mainTexture.name == "v4", name);
+				unit.SendMessage("TakeDamage", health);
+				Assert.True(unit.GetComponent<Sprite>().currentClip == "die", name);
+				Assert.False(heart.renderer.enabled, name);
+			}
+			string[] orcs = { "orcSoldier", "orcSoldierElite", "ArmoredOrc", "ArmoredOrcElite", "HeavyOrc", "HeavyOrcElite", "Ogre", "OgreBlack",
+				"Dragon", "DragonElite1", "DragonElite2", "OrcDaVinci", "OrcArcher", "OrcArcherElite" };
+			var spawned = orcs.Select(name => (GameObject)Object.Instantiate(Prefabs.Get(name), new Vector3(5, 0, 70), Quaternion.identity)).ToList();
+			spawned.ForEach(orc => orc.SendMessage("Initialize_Orc"));
+			Do("wait 2.5");
+			foreach (var (orc, name) in spawned.Zip(orcs))
+			{
+				orc.SendMessage("TakeDamage", 100);
+				Color wounded = orc.renderer.material.color;
+				orc.SendMessage("TakeDamage", 100000);
+				Assert.True(orc.tag == "OrcDie", name);
+				// The DaVinci orc has no die clip of its own: its move script blows it up.
+				Assert.True(orc.GetComponent<Sprite>().currentClip == "die" || name == "OrcDaVinci", name);
+				Assert.True(orc.renderer.material.color != wounded, name);
+			}
+			Assert.DoesNotContain(Faults, f => !f.Contains("catapulta"));
+		}
+	}
+}
