@@ -14,8 +14,10 @@ namespace Player
 		{
 			(new[] { "0", "logos" }, Splash),
 			(new[] { "1", "01-main_menu", "main_menu", "Menu" }, MainMenu),
-			(new[] { "2", "3", "10", "game_scene" }, Battle),
+			(new[] { "3" }, StoryMap),
+			(new[] { "2", "10", "game_scene" }, Battle),
 			(new[] { "7" }, BuyScreen),
+			(new[] { "overworld", "Levels", "map_castaway" }, WarRoom),
 			(new[] { "Demo" }, SpriteDemo),
 		};
 
@@ -56,6 +58,33 @@ namespace Player
 			scene.Camera(5f);
 			scene.Add("MainScene", "MainScene", typeof(SelectArmy), typeof(ingame_buttons));
 			scene.Add("audio2", "Untagged", typeof(audioBackup));
+		}
+
+		/// <summary>
+		/// New Game's battle scene, which always opens on level 1: the story map (Mapa, on the
+		/// battle object beside the army setup) plays first over its two drifting clouds.
+		/// </summary>
+		static void StoryMap(Scene scene)
+		{
+			Battle(scene);
+			scene.Placeholder("MainScene").AddComponent(typeof(Mapa));
+			scene.Add("nuvem1", "Untagged", typeof(move_nuvens));
+			scene.Add("nuvem2", "Untagged", typeof(move_nuvens));
+		}
+
+		/// <summary>
+		/// The war room, where the battle's win goes and the army setup's menu corner leads after
+		/// level 1: warRoom draws its hot spots, tutorial, encyclopedia, medal board and messages.
+		/// The book's models wait inactive until their page places one.
+		/// </summary>
+		static void WarRoom(Scene scene)
+		{
+			scene.Camera(5f);
+			scene.Add("warRoom", "Untagged", typeof(warRoom));
+			foreach (string model in new[] { "heli1", "heli2", "dragon1", "dragon2", "dragon3", "orc_soldier1", "orc_soldier2", "ogre1", "ogre2", "shield1", "shield2", "archer1", "archer2", "armored1", "armored2" })
+			{
+				scene.Add(model, "Untagged").active = false;
+			}
 		}
 
 		/// <summary>The buy screen, which the menu's exit loads: buyme blinks its label and arrow.</summary>

@@ -272,6 +272,22 @@ public partial class SelectArmy : MonoBehaviour
 	}
 	
 	/// <summary>
+	/// Mapa sends this as the story map starts and again once its Continue has hidden it. The
+	/// setup page gives way to the map and hands it the level, then comes back with its own
+	/// background and music.
+	/// </summary>
+	public virtual void getMapa ()
+	{
+		if (NoRender == 0) {
+			DontRender();
+			SendMessage("SetLevel", GAME_LEVEL);
+		} else {
+			NoRender = 0;
+			Re_Start();
+		}
+	}
+	
+	/// <summary>
 	/// Takes the cash from the caller, not from PlayerPrefs. It then clears all six army slots to
 	/// -1, which means empty. -1 never equals a portrait id, so nothing is drawn for those slots.
 	/// </summary>

@@ -277,10 +277,10 @@ public class warRoom : UnityEngine.MonoBehaviour
         // cloud drift and the tutorial blink, both driven by deltaTime, from freezing if a scene
         // that paused the game loaded this one.
         UnityEngine.Time.timeScale = 1f;
-        int orc_generation_1 = UnityEngine.PlayerPrefs.GetInt(@"orc_generation");
+        int orc_generation_1 = UnityEngine.PlayerPrefs.GetInt(@"Level_Number");
         int dificuldade_1 = UnityEngine.PlayerPrefs.GetInt(@"dificuldade");
-        ((UnityEngine.Component)this).audio.volume = UnityEngine.PlayerPrefs.GetFloat(@"musicVolume", 1f);
-        this.fakeAudio.audio.volume = UnityEngine.PlayerPrefs.GetFloat(@"sfxVolume", 1f);
+        ((UnityEngine.Component)this).audio.volume = UnityEngine.PlayerPrefs.GetFloat(@"Volume", 1f);
+        this.fakeAudio.audio.volume = UnityEngine.PlayerPrefs.GetFloat(@"FakeVolume", 1f);
         int duvida_1 = orc_generation_1;
         // Progress value 2 is treated as first arrival in this room. The counters go to 0 and the
         // tutorial runs. This happens on every load while the saved value stays 2, not just once.
@@ -1636,7 +1636,7 @@ public class warRoom : UnityEngine.MonoBehaviour
         // line puts back white with the same alpha.
         UnityEngine.GUI.color = new UnityEngine.Color(0f, 0f, 0f, UnityEngine.GUI.color.a);
         UnityEngine.GUI.skin.font = this.font4;
-        orc_generation_1 = UnityEngine.PlayerPrefs.GetInt(@"orc_generation");
+        orc_generation_1 = UnityEngine.PlayerPrefs.GetInt(@"Level_Number");
         if (orc_generation_1 == 1)
         {
             UnityEngine.GUI.Label(new UnityEngine.Rect((float)210, (float)209, (float)800, (float)60), @"E assim um Orc comeca na vida");
@@ -2997,7 +2997,7 @@ public class warRoom : UnityEngine.MonoBehaviour
                             // page.
                             if (duvida_1 < 16)
                             {
-                                orc_generation_1 = UnityEngine.PlayerPrefs.GetInt(@"orc_generation");
+                                orc_generation_1 = UnityEngine.PlayerPrefs.GetInt(@"Level_Number");
                                 // CanIChange receives 35 here. Every threshold in CanIChange is 25
                                 // or lower, so the forward arrow depends only on the page limit.
                                 orc_generation_1 = 35;

@@ -3,14 +3,14 @@ using Xunit;
 
 namespace Game.Tests
 {
-	/// <summary>The army setup page of the battle scene, loaded as the menu's New Game or Resume loads it.</summary>
+	/// <summary>The army setup page of the battle scene, loaded as the menu's Resume loads it (New Game's opens on the story map first).</summary>
 	public class ArmySetupTests : PlayerTest
 	{
 		SelectArmy Setup(int level, int cash)
 		{
 			PlayerPrefs.SetInt("Level_Number", level);
 			PlayerPrefs.SetInt("Final_Score", cash);
-			Do("load 3", "wait 0.5");
+			Do("load 2", "wait 0.5");
 			return Find<SelectArmy>();
 		}
 
