@@ -81,20 +81,21 @@ namespace Player
 				case "longbow": return Shooter(field, typeof(longbow), 1000, 1, typeof(longbow_Shooting), "longbow_shot");
 				case "longbow_chainmail": return Shooter(field, typeof(longbow_half_mail), 1500, 1, typeof(longbow_Shooting), "longbow_shot");
 				case "longbow_chainmailfull": return Shooter(field, typeof(longbow_full_mail), 2000, 1, typeof(longbow_Shooting), "longbow_shot");
-				case "humano_bacamarte": return Shooter(field, typeof(Bacamarte), 1800, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "humano_shotgun_bacamarte": return Shooter(field, typeof(Bacamarte), 2000, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "humano_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
-				case "humano_shotgun_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, 2, typeof(Bacamarte_Shooting), "shotgun_shot");
+				case "humano_bacamarte": return Shooter(field, typeof(Bacamarte), 1800, 2, typeof(Bacamarte_Shooting), "Shotgun");
+				case "humano_shotgun_bacamarte": return Shooter(field, typeof(Bacamarte), 2000, 2, typeof(Bacamarte_Shooting), "Shotgun");
+				case "humano_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, 2, typeof(Bacamarte_Shooting), "Shotgun");
+				case "humano_shotgun_helmet_bacamarte": return Shooter(field, typeof(BacamarteHelmet), 2500, 2, typeof(Bacamarte_Shooting), "Shotgun");
 				case "gajo_das_bolas": return Shooter(field, typeof(Bolas), 3000, 3, typeof(arqueiro_Shooting), "arqueiro_shot");
 				case "gajo_das_bolas_horns": return Shooter(field, typeof(Bolas), 3000, 3, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
 				case "gajo_das_bolas_helmet": return Shooter(field, typeof(BolasHelmet), 3400, 3, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
 				case "gajo_das_bolas_helmet_horns": return Shooter(field, typeof(BolasHelmet), 3400, 3, typeof(arqueiro_ShootingHeavy), "arqueiro_shotHeavy");
 
-				// Shots: each flies from its shooter and hurts the first orc it reaches.
+				// Shots: each flies from its shooter and hurts the first orc it reaches; the shotguns' blast
+				// is a flash of four frames.
 				case "arqueiro_shot": return Shot(field, 100, typeof(arqueiro_shot));
 				case "arqueiro_shotHeavy": return Shot(field, 150, typeof(arqueiro_shotHeavy));
 				case "longbow_shot": return Shot(field, 200, typeof(longbow_shot));
-				case "shotgun_shot": return Shot(field, 200, typeof(arqueiro_shot), typeof(Shotgun));
+				case "Shotgun": return Make(field, "Untagged", null, typeof(Shotgun));
 
 				// Tools placed on the grid.
 				case "bomb": return Make(field, "Untagged", null, typeof(Bomb));

@@ -34,7 +34,7 @@ namespace Game.Tests
 		{
 			PlayerPrefs.SetInt("Level_Number", 1);
 			PlayerPrefs.SetInt("Final_Score", 400);
-			Do("load 3", "wait 0.5");
+			Do("load 2", "wait 0.5");
 			Do(Enumerable.Repeat("button JUMP", 5).ToArray());
 			Do("click " + KnightCard, "click 875 610", "button JUMP", "button JUMP", "click 250 50");
 			Do("button JUMP", "button JUMP", "button JUMP", "click " + KnightCard, "click 875 610", "move 880 710", "click 880 710");
@@ -56,7 +56,7 @@ namespace Game.Tests
 		{
 			PlayerPrefs.SetInt("Level_Number", 2);
 			PlayerPrefs.SetInt("Final_Score", 1000);
-			Do("load 3", "wait 0.5");
+			Do("load 2", "wait 0.5");
 			Assert.DoesNotContain("infinite_sign", Drawn);
 			Battle(2, 1000, KnightCard);
 			Assert.Contains(GUI.Recorded, d => d.what == "infinite_sign" && d.rect.x == 270);

@@ -13,11 +13,20 @@ namespace Game.Tests
 		/// <summary>The GUI y of the middle of the row whose lane has this z.</summary>
 		static int RowY(float z) => (6 - (int)z / 10) * 128 + 64;
 
-		/// <summary>Waits for the first orc of the wave and places the unit of slot 1 on its row.</summary>
-		GameObject PlaceBeforeFirstOrc(int column, float wait = 17)
+		/// <summary>
+		/// Waits for the unit of slot 1 to recharge, then for a live orc between 5 and 10 world units
+		/// ahead of the column, and places the unit on that orc's row.
+		/// </summary>
+		GameObject PlaceAheadOfAnOrc(int column, float wait = 17)
 		{
 			Do($"wait {wait}");
-			GameObject orc = Orcs.First();
+			float x = -11.5f + column * 2.22f;
+			GameObject orc = null;
+			for (int step = 0; step < 80 && orc == null; step++)
+			{
+				orc = Orcs.FirstOrDefault(o => o.transform.position.x > x + 5 && o.transform.position.x < x + 10);
+				Do("wait 0.25");
+			}
 			Do("click 250 40", $"move {column * 103 + 50} {RowY(orc.transform.position.z)}", $"click {column * 103 + 50} {RowY(orc.transform.position.z)}");
 			return orc;
 		}
@@ -43,7 +52,7 @@ namespace Game.Tests
 		public void A_knight_and_an_orc_that_meet_trade_blows_until_the_orc_dies_and_scores()
 		{
 			ingame_buttons battle = Battle(2, 1000, KnightCard);
-			GameObject orc = PlaceBeforeFirstOrc(4);
+			GameObject orc = PlaceAheadOfAnOrc(4);
 			GameObject knight = GameObject.Find("knight(Clone)");
 			var walker = orc.GetComponent<moveOrcSoldier>();
 			Assert.True(walker.theDamage > 0 && walker.theDamage == walker.originalDamage);
@@ -65,7 +74,7 @@ namespace Game.Tests
 		public void An_archer_fires_at_a_live_orc_ahead_and_fires_again_while_the_lane_is_clear()
 		{
 			Battle(2, 1000, "670 180");
-			GameObject orc = PlaceBeforeFirstOrc(2, 21);
+			GameObject orc = PlaceAheadOfAnOrc(2, 21);
 			var walker = orc.GetComponent<moveOrcSoldier>();
 			Do("wait 2.6");
 			Assert.NotNull(GameObject.Find("arqueiro_shot(Clone)"));
@@ -73,6 +82,95 @@ namespace Game.Tests
 			Assert.Equal(walker.originalDamage - 120, walker.theDamage);
 			Do("wait 2.6");
 			Assert.Equal(walker.originalDamage - 240, walker.theDamage);
+		}
+
+		/// <summary>Puts a copy of a prefab on a lane cell, as the placement code puts it and tells it.</summary>
+		static GameObject Put(string prefab, float x, float z)
+		{
+			var copy = (GameObject)Object.Instantiate(Prefabs.Get(prefab), new Vector3(x, 0, z), Quaternion.identity);
+			copy.SendMessage("Add_PositionX", 6);
+			copy.SendMessage("Add_PositionY", 6 - (int)z / 10);
+			return copy;
+		}
+
+		[Fact]
+		public void A_longbow_arcs_its_arrow_onto_the_nearest_orc_and_plays_its_shoot_clip_once()
+		{
+			Battle(2, 1000, KnightCard);
+			Do("wait 5.1");
+			GameObject orc = Orcs.First();
+			for (int step = 0; step < 40 && orc.transform.position.x > 10; step++)
+			{
+				Do("wait 0.25");
+			}
+			Sprite bow = Put("longbow", -6, orc.transform.position.z).GetComponent<Sprite>();
+			Do("wait 2.6");
+			Assert.Equal("shoot", bow.currentClip);
+			GameObject arrow = GameObject.Find("longbow_shot(Clone)");
+			float start = arrow.transform.position.y;
+			Do("wait 1");
+			Assert.True(arrow.transform.position.y > start);
+			Assert.Equal("Idle_loop", bow.currentClip);
+			var walker = orc.GetComponent<moveOrcSoldier>();
+			for (int step = 0; step < 20 && arrow; step++)
+			{
+				Do("wait 0.25");
+			}
+			Assert.Equal(walker.originalDamage - 200, walker.theDamage);
+		}
+
+		[Fact]
+		public void A_shotgun_man_fires_a_four_frame_flash_at_an_orc_ahead()
+		{
+			Battle(2, 1000, KnightCard);
+			Do("wait 5.1");
+			GameObject orc = Orcs.First();
+			for (int step = 0; step < 40 && orc.transform.position.x > 10; step++)
+			{
+				Do("wait 0.25");
+			}
+			Put("humano_bacamarte", -6, orc.transform.position.z);
+			Do("wait 1.1");
+			Shotgun flash = Find<Shotgun>();
+			Assert.True(flash.bomb1.renderer.enabled);
+			Do("wait 0.25");
+			Assert.True(flash.bomb4.renderer.enabled && !flash.bomb1.renderer.enabled);
+			Do("wait 0.2");
+			Assert.False(flash);
+		}
+
+		[Fact]
+		public void The_hand_bomb_blasts_the_orcs_of_its_lane()
+		{
+			Battle(18, 2000, "75 695");
+			GameObject orc = PlaceAheadOfAnOrc(8);
+			Do("wait 0.5");
+			Assert.Equal("burn", orc.GetComponent<Sprite>().currentClip);
+			Do("wait 2");
+			Assert.False(orc);
+			Assert.Contains("PlayOneShot Explosion on audio2", Log);
+		}
+
+		[Fact]
+		public void The_rock_takes_blows_changes_its_look_and_breaks_freeing_its_cell()
+		{
+			ingame_buttons battle = Battle(2, 1000, KnightCard);
+			Do("wait 5.1");
+			GameObject orc = Orcs.First();
+			colisions_rock rock = Put("the_rock", 2, orc.transform.position.z + 1).GetComponent<colisions_rock>();
+			int[] cells = new[] { battle.ActiveHumans1, battle.ActiveHumans2, battle.ActiveHumans3, battle.ActiveHumans4, battle.ActiveHumans5 }[rock.posY - 1];
+			cells[6] = 1;
+			for (int step = 0; step < 100 && rock.Damage > 16000; step++)
+			{
+				Do("wait 0.2");
+			}
+			Assert.Equal("rock2", rock.renderer.material.name);
+			for (int step = 0; step < 60 && !rock.dead; step++)
+			{
+				Do("wait 1");
+			}
+			Assert.Equal("rock3", rock.renderer.material.name);
+			Assert.Equal(0, cells[6]);
 		}
 
 		[Fact]

@@ -55,7 +55,7 @@ namespace Game.Tests
 		{
 			PlayerPrefs.SetInt("Level_Number", level);
 			PlayerPrefs.SetInt("Final_Score", cash);
-			Do("load 3", "wait 0.5");
+			Do("load 2", "wait 0.5");
 			foreach (string card in cards)
 			{
 				Do("click " + card, "click 875 610");
