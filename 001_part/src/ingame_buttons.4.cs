@@ -121,6 +121,8 @@ public partial class ingame_buttons : MonoBehaviour
     {
         this.TotalCash = checked (this.TotalCash + 30);
         audio2.SendMessage("PlayOneShot", Score);
+        // Each kill may bring the kill counts to a badge.
+        Unlock_Achievement();
     }
 
     /// <summary>

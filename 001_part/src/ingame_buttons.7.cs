@@ -53,10 +53,19 @@ public partial class ingame_buttons : MonoBehaviour
                 pg++;
             }
         }
-        // The unit and tool buttons recharge while the battle runs.
+        // The unit and tool buttons recharge while the battle runs, and the level's clock runs
+        // down once its tutorial is over; when the clock is out, the level is won.
         if (Game_Is_Started == 1 && miniGame == 0)
         {
             RechargeButtons();
+            if (GameOver == 0 && NoRender == 0 && play_the_tutorial == 0)
+            {
+                theLevelTime -= Time.deltaTime;
+                if (theLevelTime <= 0)
+                {
+                    WellDone();
+                }
+            }
         }
         // Level animations run every frame, whether or not a mini-game is active.
         Update_Level_Animations();

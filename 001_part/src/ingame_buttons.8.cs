@@ -651,14 +651,14 @@ public partial class ingame_buttons : MonoBehaviour {
 			NoRender = 1;
 			gameObject.SendMessage("RestoreGameObjects");
 			
-			// The level is raised before it is saved, so "CurrentGameLevel" always holds the level
-			// to be played next.
+			// The level is raised before it is saved, so "Level_Number" always holds the level to
+			// be played next.
 			GAME_LEVEL ++;
 			Hide_Level();
 			GameWindow = 1;  //going to win page
 			
-			PlayerPrefs.SetInt("CurrentGameLevel", GAME_LEVEL);//increasing level for the next one
-			PlayerPrefs.SetInt("CurrentCash", TotalCash);
+			PlayerPrefs.SetInt("Level_Number", GAME_LEVEL);//increasing level for the next one
+			PlayerPrefs.SetInt("Final_Score", TotalCash);
 			
 			Debug.Log("Leveling up");
 			Debug.Log(GAME_LEVEL);

@@ -122,18 +122,18 @@ if (mini_Game_Type == 0) {
 	
 	// The level and cash are saved twice. This first save keeps the level that was just finished,
 	// and it happens before the menu messages are sent.
-	PlayerPrefs.SetInt("savedLevel", GAME_LEVEL);
-	PlayerPrefs.SetInt("savedCash", TotalCash);
+	PlayerPrefs.SetInt("Level_Number", GAME_LEVEL);
+	PlayerPrefs.SetInt("Final_Score", TotalCash);
 
 	// SendMessage finds the handlers by name on this GameObject. Renaming BackToMenus16 or
-	// levelcash without changing the method they reach breaks this call without a compile error.
+	// LevelCash without changing the method they reach breaks this call without a compile error.
 	gameObject.SendMessage("BackToMenus16");  
-	gameObject.SendMessage("levelcash", TotalCash);  
+	gameObject.SendMessage("LevelCash", TotalCash);  
 	
 		// Once the level is raised it is saved again, so a reload resumes at the next level.
 		GAME_LEVEL++;
-		PlayerPrefs.SetInt("savedLevel", GAME_LEVEL);
-		PlayerPrefs.SetInt("savedCash", TotalCash);
+		PlayerPrefs.SetInt("Level_Number", GAME_LEVEL);
+		PlayerPrefs.SetInt("Final_Score", TotalCash);
 		GameWindow = 1;
 		
 		// A value of 7 or more means the last level is done, and the ending scene is loaded

@@ -202,7 +202,7 @@ using System.Collections;
 		/// that picture shows.
 		/// </summary>
 		public virtual void Unlock_Achievement () {
-			int nk1 = PlayerPrefs.GetInt("Cat1Kills");
+			int nk1 = PlayerPrefs.GetInt("TotalCatapultKills");
 			// Both unlock1 and unlock2 depend on the same 50-kill check, so reaching 50 awards
 			// both together.
 			if (nk1 >= 50) {
@@ -223,7 +223,7 @@ using System.Collections;
 			}
 			
 			// The check is strictly more than 100, so exactly 100 kills does not qualify.
-			int nk2 = PlayerPrefs.GetInt("TotalKills");
+			int nk2 = PlayerPrefs.GetInt("CloseCombat_Kills");
 			if (nk2 > 100) {
 				int nw3 = PlayerPrefs.GetInt("unlock3");
 				if (nw3 == 0) {
@@ -241,7 +241,7 @@ using System.Collections;
 				}
 			}
 			
-			// nk3 is read, but the test below uses nk2, the TotalKills value.
+			// nk3 is read, but the test below uses nk2, the CloseCombat_Kills value.
 			int nk3 = PlayerPrefs.GetInt("orcsTotal");
 			if (nk2 > 500) {
 				int nw5 = PlayerPrefs.GetInt("unlock5");
@@ -260,7 +260,7 @@ using System.Collections;
 				}
 			}
 			
-			int nk4 = PlayerPrefs.GetInt("CatKillsTotal");
+			int nk4 = PlayerPrefs.GetInt("TotalCatapultKills");
 			if (nk4>= 150) {
 				int nw7 = PlayerPrefs.GetInt("unlock7");
 				if (nw7 == 0) {
@@ -272,7 +272,7 @@ using System.Collections;
 			}
 			
 			
-			int nk5 = PlayerPrefs.GetInt("skyKills");
+			int nk5 = PlayerPrefs.GetInt("SkyKills");
 			if (nk5 > 50) {
 				int nw8 = PlayerPrefs.GetInt("unlock8");
 				if (nw8 == 0) {
@@ -290,7 +290,7 @@ using System.Collections;
 				}
 			}
 			
-			int nk6 = PlayerPrefs.GetInt("skillsKills");
+			int nk6 = PlayerPrefs.GetInt("orkeel");
 			if (nk6 > 50) {
 				int nw10 = PlayerPrefs.GetInt("unlock10");
 				if (nw10 == 0) {
@@ -662,11 +662,12 @@ using System.Collections;
 		}
 		
 		/// <summary>
-		/// Nothing here sets gameover_done, so if it stays 0 while this is called each frame, the
-		/// music restarts and a new win coroutine starts each time; PlayOrcsWin's own guard limits
-		/// only the voice.
+		/// Sets GameOver, which stops the waves and the catapults. Nothing here sets gameover_done,
+		/// so if it stays 0 while this is called each frame, the music restarts and a new win
+		/// coroutine starts each time; PlayOrcsWin's own guard limits only the voice.
 		/// </summary>
 		public virtual void Game_Over () {
+			GameOver = 1;
 			if (gameover_done == 0) {
 				StartCoroutine(PlayOrcsWin());
 				Game_About_To_Be_Over = 1;

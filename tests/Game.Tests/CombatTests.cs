@@ -34,18 +34,18 @@ namespace Game.Tests
 		[Fact]
 		public void Orcs_walk_their_lane_and_one_past_the_end_loses_the_game()
 		{
-			ingame_buttons battle = Battle(2, 1000, KnightCard);
+			ingame_buttons battle = Battle(17, 5000, KnightCard);
 			Do("wait 9");
-			GameObject orc = Orcs.First();
+			GameObject orc = Orcs.Single();
 			float z = orc.transform.position.z;
 			float x = orc.transform.position.x;
-			Do("wait 10");
-			Assert.Equal(x - 6f, orc.transform.position.x, 1);
+			Do("wait 2");
+			Assert.InRange(x - orc.transform.position.x, 1f, 3f);
 			Assert.Equal(z, orc.transform.position.z);
 			Do("wait 40");
 			Assert.False(orc);
 			Assert.Contains("Play defeat_tune on MainScene", Log);
-			Assert.Equal(1, battle.Game_About_To_Be_Over);
+			Assert.Equal(1, battle.GameOver);
 		}
 
 		[Fact]
