@@ -113,8 +113,8 @@ namespace Game.Tests
 			return copy;
 		}
 
-		[Fact]
-		public void A_longbow_arcs_its_arrow_onto_the_nearest_orc_and_plays_its_shoot_clip_once()
+		/// <summary>A level 2 battle, until its first orc is within a shooter's reach (x 10).</summary>
+		GameObject FirstOrcInReach()
 		{
 			Battle(2, 1000, KnightCard);
 			Do("wait 5.1");
@@ -123,6 +123,13 @@ namespace Game.Tests
 			{
 				Do("wait 0.25");
 			}
+			return orc;
+		}
+
+		[Fact]
+		public void A_longbow_arcs_its_arrow_onto_the_nearest_orc_and_plays_its_shoot_clip_once()
+		{
+			GameObject orc = FirstOrcInReach();
 			Sprite bow = Put("longbow", -6, orc.transform.position.z).GetComponent<Sprite>();
 			Do("wait 2.6");
 			Assert.Equal("shoot", bow.currentClip);
@@ -142,13 +149,7 @@ namespace Game.Tests
 		[Fact]
 		public void A_shotgun_man_fires_a_four_frame_flash_at_an_orc_ahead()
 		{
-			Battle(2, 1000, KnightCard);
-			Do("wait 5.1");
-			GameObject orc = Orcs.First();
-			for (int step = 0; step < 40 && orc.transform.position.x > 10; step++)
-			{
-				Do("wait 0.25");
-			}
+			GameObject orc = FirstOrcInReach();
 			Put("humano_bacamarte", -6, orc.transform.position.z);
 			Do("wait 1.1");
 			Shotgun flash = Find<Shotgun>();
