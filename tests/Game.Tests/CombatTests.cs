@@ -49,6 +49,23 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void An_orc_that_wades_into_a_water_tile_slows_down()
+		{
+			ingame_buttons battle = Battle(14, 5000, "432 697");
+			GameObject orc = PlaceAheadOfAnOrc(7);
+			Assert.Equal(1, battle.WaterPlaced);
+			var walker = (MonoBehaviour)orc.GetComponents(typeof(MonoBehaviour)).First(s => s.GetType().Name.StartsWith("move"));
+			for (int step = 0; step < 60 && (int)walker.GetType().GetField("Down").GetValue(walker) == 0; step++)
+			{
+				Do("wait 0.25");
+			}
+			Assert.Equal(1, (int)walker.GetType().GetField("Down").GetValue(walker));
+			float x = orc.transform.position.x;
+			Do("wait 1");
+			Assert.InRange(x - orc.transform.position.x, 0.1f, 0.7f);
+		}
+
+		[Fact]
 		public void A_knight_and_an_orc_that_meet_trade_blows_until_the_orc_dies_and_scores()
 		{
 			ingame_buttons battle = Battle(2, 1000, KnightCard);
