@@ -532,7 +532,6 @@ namespace UnityEngine
 			foreach (Event e in queued.ToList())
 			{
 				GuiPass(e, painters);
-				GuiPass(new Event { type = EventType.Layout }, painters);
 			}
 			queued.Clear();
 			GuiPass(new Event { type = EventType.Layout }, painters);
