@@ -139,7 +139,7 @@ namespace UnityEngine
 		public void Stop()
 		{
 			startedAt = -1f;
-			Host.Print($"Stop {name}");
+			Host.Print($"Stop {name}{(clip != null ? $" ({clip.name})" : "")}");
 		}
 	}
 
