@@ -51,13 +51,19 @@ namespace Player
 
 		/// <summary>
 		/// The battle scene: one object, tagged MainScene, carries the army setup (SelectArmy, its
-		/// first page) and the battle (ingame_buttons); audio2 is its sound relay.
+		/// first page) and the battle (ingame_buttons, whose mini-games look through the camera);
+		/// audio2 is its sound relay.
 		/// </summary>
 		static void Battle(Scene scene)
 		{
-			scene.Camera(5f);
-			scene.Add("MainScene", "MainScene", typeof(SelectArmy), typeof(ingame_buttons));
+			GameObject camera = scene.Camera(5f);
+			scene.Add("MainScene", "MainScene", typeof(SelectArmy), typeof(ingame_buttons)).GetComponent<ingame_buttons>().MainCamera = camera.camera;
 			scene.Add("audio2", "Untagged", typeof(audioBackup));
+			// The tower shooting's spawn points, near lane low and far lane high, behind its lanes.
+			foreach (var (marker, x, y) in new[] { ("line1_1", -3f, -3f), ("line2_1", -4f, -1.5f), ("line2_2", 1.5f, -1.5f), ("line2_3", 4f, -1.5f), ("line3_1", -2f, 2.5f), ("line3_2", 3f, 2.5f) })
+			{
+				scene.Placeholder(marker).transform.position = new Vector3(x, y, 50f);
+			}
 		}
 
 		/// <summary>

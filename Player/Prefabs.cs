@@ -124,6 +124,24 @@ namespace Player
 				case "OrcArcher": return Orc(field, typeof(OrcArcher), typeof(moveArcher), 800, 100);
 				case "OrcArcherElite": return Orc(field, typeof(OrcArcherElite), typeof(moveArcher), 1000, 150);
 
+				// Mini-game pieces, whose own scripts are not in the tree: the tower shooting's archers
+				// (what its shot hits), the mole game's orc and knight (its click scores on the orc),
+				// the lanes' runners (cleared as the lanes' enemies); the shot's fire and splash are
+				// effects that no shot stops at.
+				case "orc_archer_minigame": return Make(field, Tags.enemy1, null);
+				case "orc_wack_mole": return Make(field, Tags.bomba, null);
+				case "knight_wack_mole": return Make(field, "Untagged", null);
+				case "orc_left1":
+				case "orc_left2":
+				case "orc_right1":
+				case "orc_right2":
+					return Make(field, "GrabTarget", null);
+				case "instantiate_fire":
+				case "morreu":
+					GameObject effect = Host.Make(field, "Untagged");
+					effect.AddComponent<Renderer>();
+					return effect;
+
 				default:
 					return null;
 			}

@@ -19,6 +19,7 @@ namespace Player
 			("Fire1", KeyCode.Mouse0),
 			("JUMP", KeyCode.Mouse0),
 			("Mouse_Button_Left", KeyCode.Mouse0),
+			("Click", KeyCode.Mouse0),
 			((string)SystemDebug.Decode(-1348977742), KeyCode.Mouse0),
 		};
 

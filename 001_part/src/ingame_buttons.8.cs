@@ -564,7 +564,7 @@ public partial class ingame_buttons : MonoBehaviour {
 		}
 		
 		GameObject[] orcs;
-		orcs = GameObject.FindGameObjectsWithTag("Orcs");
+		orcs = GameObject.FindGameObjectsWithTag("InimigosMontados");
 		foreach (GameObject orc in orcs){
         	Destroy (orc);
     	}

@@ -336,6 +336,11 @@ namespace UnityEngine
 
 		static void DestroyNow(Object target)
 		{
+			// An object destroyed twice in one frame goes once, as in Unity.
+			if (target is null || target.destroyed)
+			{
+				return;
+			}
 			if (target is GameObject g)
 			{
 				foreach (Transform child in g.transform.children.ToList())
