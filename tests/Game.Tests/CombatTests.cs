@@ -211,6 +211,30 @@ namespace Game.Tests
 			Assert.Equal(0, cells[6]);
 		}
 
+		/// <summary>Nothing in the tree carries the anvil: it is put on a falling object, as a scene would.</summary>
+		[Fact]
+		public void A_falling_anvil_that_touches_something_shows_its_score_and_impact_and_is_gone()
+		{
+			Battle(2, 1000, KnightCard);
+			GameObject block = Host.Make("block", "Untagged");
+			block.AddComponent<BoxCollider>();
+			GameObject anvil = Host.Make("anvil", "InimigosMontados");
+			anvil.AddComponent<BoxCollider>();
+			var script = (anvil)anvil.AddComponent(typeof(anvil));
+			script.MakeScore = Prefabs.Get("MakeScore");
+			script.Impact = block;
+			anvil.transform.position = new Vector3(0, 3, 0);
+			Host.AddScene(new[] { block, anvil });
+			Do("wait 0.1");
+			Assert.True(anvil);
+			anvil.transform.position = new Vector3(0, 0.5f, 0);
+			Do("wait 0.1");
+			Assert.False(anvil);
+			Assert.NotNull(GameObject.Find("MakeScore(Clone)"));
+			Assert.NotNull(GameObject.Find("block(Clone)"));
+			Assert.Contains("SendMessage FalhouPergunta has no receiver!", Log);
+		}
+
 		[Fact]
 		public void Every_unit_and_orc_class_marks_its_wounds_and_dies_at_zero()
 		{
