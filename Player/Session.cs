@@ -123,6 +123,8 @@ namespace Player
 				string scripts = string.Join(", ", g.GetComponents(typeof(MonoBehaviour)).Select(Describe));
 				Texture texture = g.renderer ? g.renderer.material.mainTexture : null;
 				string shows = texture != null ? $" shows {texture.name}" + (g.renderer.enabled ? "" : " (hidden)") : "";
+				TextMesh label = g.GetComponent<TextMesh>();
+				shows += label != null ? $" text \"{label.text.Replace("\n", " / ")}\"" : "";
 				output($"  {g.name} [{g.tag}] {g.transform.position}{(g.active ? "" : " inactive")}{shows}{(scripts.Length > 0 ? " " + scripts : "")}");
 			}
 		}
