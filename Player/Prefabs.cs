@@ -214,7 +214,7 @@ namespace Player
 				{
 					name = c.name,
 					loopCycles = c.loops,
-					onAnimEnd = c.loops < 0 ? UVAnimation.ANIM_END_ACTION.Do_Nothing : c.name == "die" || c.name == "burn" ? UVAnimation.ANIM_END_ACTION.Do_Nothing : UVAnimation.ANIM_END_ACTION.Play_Default_Anim,
+					onAnimEnd = c.loops < 0 || c.name == "die" || c.name == "burn" ? UVAnimation.ANIM_END_ACTION.Do_Nothing : UVAnimation.ANIM_END_ACTION.Play_Default_Anim,
 					frames = Enumerable.Range(1, 6).Select(i => new Texture2D(64, 64) { name = $"{c.name} {i}" }).ToArray(),
 				}).ToArray();
 			}
@@ -229,35 +229,12 @@ namespace Player
 		static void Set(Component script, string field, object value)
 			=> script.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(script, value);
 
-		/// <summary>Fills each empty public engine-type field of the prefab's scripts.</summary>
+		/// <summary>Fills each empty public engine-type field of the prefab's scripts, as a scene's.</summary>
 		static void Fill(GameObject prefab)
 		{
 			foreach (MonoBehaviour script in prefab.GetComponents(typeof(MonoBehaviour)).Cast<MonoBehaviour>())
 			{
-				foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
-				{
-					if (field.DeclaringType.Assembly == typeof(Object).Assembly || field.GetValue(script) != null)
-					{
-						continue;
-					}
-					Type type = field.FieldType;
-					if (type == typeof(Sprite) || type == typeof(SpriteBase))
-					{
-						field.SetValue(script, prefab.GetComponent<Sprite>());
-					}
-					else if (type == typeof(GameObject))
-					{
-						field.SetValue(script, Get(field.Name) ?? Part(prefab, field.Name));
-					}
-					else if (type == typeof(Transform))
-					{
-						field.SetValue(script, Part(prefab, field.Name).transform);
-					}
-					else if (typeof(Object).IsAssignableFrom(type))
-					{
-						field.SetValue(script, assets.Asset(type, field.Name));
-					}
-				}
+				assets.FillFields(script, name => Get(name) ?? Part(prefab, name));
 			}
 		}
 

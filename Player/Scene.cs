@@ -72,9 +72,9 @@ namespace Player
 		}
 
 		/// <summary>
-		/// Fills what the assets would hold: each public field of an engine type that is still
-		/// empty, on every script of the scene (placeholders' own included). Arrays and strings
-		/// left null become empty, as Unity's loader leaves them.
+		/// Fills what the assets would hold on every script of the scene (placeholders' own
+		/// included): a GameObject field gets the prefab of its name, or the scene object or
+		/// placeholder of that name.
 		/// </summary>
 		public void Fill()
 		{
@@ -82,34 +82,49 @@ namespace Player
 			{
 				foreach (MonoBehaviour script in objects[i].GetComponents(typeof(MonoBehaviour)).Cast<MonoBehaviour>())
 				{
-					foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
-					{
-						if (field.DeclaringType.Assembly == typeof(Object).Assembly || field.GetValue(script) != null || field.IsInitOnly)
-						{
-							continue;
-						}
-						Type type = field.FieldType;
-						if (type == typeof(GameObject))
-						{
-							field.SetValue(script, (object)Prefabs.Get(field.Name) ?? Placeholder(field.Name));
-						}
-						else if (type == typeof(Transform))
-						{
-							field.SetValue(script, Placeholder(field.Name).transform);
-						}
-						else if (typeof(Object).IsAssignableFrom(type))
-						{
-							field.SetValue(script, Asset(type, field.Name));
-						}
-						else if (type == typeof(string))
-						{
-							field.SetValue(script, "");
-						}
-						else if (type.IsArray)
-						{
-							field.SetValue(script, Array.CreateInstance(type.GetElementType(), 0));
-						}
-					}
+					FillFields(script, name => Prefabs.Get(name) ?? Placeholder(name));
+				}
+			}
+		}
+
+		/// <summary>
+		/// Fills each public field of an engine type that is still empty on a script: a GameObject
+		/// or Transform field from objectFor(its name), a sprite field with the object's own
+		/// sprite, any other engine type with a blank asset. Arrays and strings left null become
+		/// empty, as Unity's loader leaves them.
+		/// </summary>
+		public void FillFields(MonoBehaviour script, Func<string, GameObject> objectFor)
+		{
+			foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (field.DeclaringType.Assembly == typeof(Object).Assembly || field.GetValue(script) != null || field.IsInitOnly)
+				{
+					continue;
+				}
+				Type type = field.FieldType;
+				if (type == typeof(Sprite) || type == typeof(SpriteBase))
+				{
+					field.SetValue(script, script.GetComponent<Sprite>());
+				}
+				else if (type == typeof(GameObject))
+				{
+					field.SetValue(script, objectFor(field.Name));
+				}
+				else if (type == typeof(Transform))
+				{
+					field.SetValue(script, objectFor(field.Name).transform);
+				}
+				else if (typeof(Object).IsAssignableFrom(type))
+				{
+					field.SetValue(script, Asset(type, field.Name));
+				}
+				else if (type == typeof(string))
+				{
+					field.SetValue(script, "");
+				}
+				else if (type.IsArray)
+				{
+					field.SetValue(script, Array.CreateInstance(type.GetElementType(), 0));
 				}
 			}
 		}

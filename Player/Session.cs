@@ -42,13 +42,19 @@ namespace Player
 
 		static float Number(string text) => float.Parse(text, CultureInfo.InvariantCulture);
 
+		/// <summary>A key or mouse button down for a frame, then up for a frame.</summary>
+		static void Tap(KeyCode key)
+		{
+			Host.Press(key);
+			Host.Frame();
+			Host.Release(key);
+			Host.Frame();
+		}
+
 		static void Click(string[] words, KeyCode button)
 		{
 			Host.MoveMouse(Number(words[1]), Number(words[2]));
-			Host.Press(button);
-			Host.Frame();
-			Host.Release(button);
-			Host.Frame();
+			Tap(button);
 		}
 
 		/// <summary>Carries out one command line; false once the command is quit.</summary>
@@ -75,11 +81,7 @@ namespace Player
 					Host.Frame();
 					break;
 				case "key":
-					KeyCode key = Enum.Parse<KeyCode>(words[1], true);
-					Host.Press(key);
-					Host.Frame();
-					Host.Release(key);
-					Host.Frame();
+					Tap(Enum.Parse<KeyCode>(words[1], true));
 					break;
 				case "button":
 					Host.PressButton(words[1]);
