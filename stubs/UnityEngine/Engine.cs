@@ -98,21 +98,8 @@ namespace UnityEngine
 		public static bool GetButtonUp(string buttonName) => Button(buttonName, up, buttonsUp);
 	}
 
-	public enum RuntimePlatform
-	{
-		WindowsPlayer,
-		OSXPlayer,
-		LinuxPlayer,
-		WindowsWebPlayer,
-		OSXWebPlayer,
-		WindowsEditor,
-		OSXEditor
-	}
-
 	public static class Application
 	{
-		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
-
 		/// <summary>The level loaded last, as the host's table names it.</summary>
 		public static int loadedLevel { get; internal set; }
 

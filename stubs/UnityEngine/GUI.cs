@@ -165,11 +165,7 @@ namespace UnityEngine
 
 		public static int depth;
 
-		public static bool enabled = true;
-
 		public static GUISkin skin = new GUISkin();
-
-		public static Matrix4x4 matrix = Matrix4x4.identity;
 
 		/// <summary>What the last repaint pass drew, back to front.</summary>
 		public static IReadOnlyList<Drawn> Recorded => drawn;
@@ -233,14 +229,6 @@ namespace UnityEngine
 
 		public static void Label(Rect position, GUIContent content, GUIStyle style) => Record("Label", position, content, style);
 
-		public static void Box(Rect position, string text) => Record("Box", position, text, null);
-
-		public static void Box(Rect position, string text, GUIStyle style) => Record("Box", position, text, style);
-
-		public static void Box(Rect position, Texture image) => Record("Box", position, image, null);
-
-		public static void Box(Rect position, Texture image, GUIStyle style) => Record("Box", position, image, style);
-
 		static bool DoButton(Rect position, object content, GUIStyle style)
 		{
 			Record("Button", position, content, style);
@@ -258,20 +246,6 @@ namespace UnityEngine
 		public static bool Button(Rect position, GUIContent content) => DoButton(position, content, null);
 
 		public static bool Button(Rect position, GUIContent content, GUIStyle style) => DoButton(position, content, style);
-
-		static bool DoToggle(Rect position, bool value, object content, GUIStyle style)
-		{
-			Record("Toggle", position, $"{content} [{(value ? "x" : " ")}]", style);
-			return Released(Control(position), position) ? !value : value;
-		}
-
-		public static bool Toggle(Rect position, bool value, string text) => DoToggle(position, value, text, null);
-
-		public static bool Toggle(Rect position, bool value, string text, GUIStyle style) => DoToggle(position, value, text, style);
-
-		public static bool Toggle(Rect position, bool value, Texture image) => DoToggle(position, value, image, null);
-
-		public static bool Toggle(Rect position, bool value, Texture image, GUIStyle style) => DoToggle(position, value, image, style);
 
 		/// <summary>A press or drag inside the slider sets the value from the mouse's x.</summary>
 		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue)
@@ -292,10 +266,5 @@ namespace UnityEngine
 
 		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue, GUIStyle slider, GUIStyle thumb)
 			=> HorizontalSlider(position, value, leftValue, rightValue);
-	}
-
-	public struct Matrix4x4
-	{
-		public static Matrix4x4 identity => new Matrix4x4();
 	}
 }

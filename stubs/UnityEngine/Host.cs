@@ -361,7 +361,7 @@ namespace UnityEngine
 				c.gameObject.components.Remove(c);
 				invocations.RemoveAll(i => i.owner == c);
 			}
-			else if (target != null)
+			else
 			{
 				target.destroyed = true;
 			}
@@ -522,10 +522,7 @@ namespace UnityEngine
 			RunInvokes();
 			foreach (MonoBehaviour script in Scripts().Where(s => s.started && Runs(s)))
 			{
-				if (Runs(script))
-				{
-					CallByName(script, "Update");
-				}
+				CallByName(script, "Update");
 			}
 			RunRoutines();
 			foreach (MonoBehaviour script in Scripts().Where(s => s.started && Runs(s)))

@@ -35,7 +35,6 @@ namespace UnityEngine
 		public static Vector3 zero => new Vector3(0f, 0f, 0f);
 		public static Vector3 one => new Vector3(1f, 1f, 1f);
 		public static Vector3 forward => new Vector3(0f, 0f, 1f);
-		public static Vector3 up => new Vector3(0f, 1f, 0f);
 
 		public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
 		public Vector3 normalized
@@ -100,8 +99,6 @@ namespace UnityEngine
 
 		public static Color white => new Color(1f, 1f, 1f, 1f);
 		public static Color red => new Color(1f, 0f, 0f, 1f);
-		public static Color black => new Color(0f, 0f, 0f, 1f);
-		public static Color gray => new Color(0.5f, 0.5f, 0.5f, 1f);
 
 		public static bool operator ==(Color a, Color b) => a.r == b.r && a.g == b.g && a.b == b.b && a.a == b.a;
 		public static bool operator !=(Color a, Color b) => !(a == b);
@@ -164,8 +161,6 @@ namespace UnityEngine
 		static System.Random generator = new System.Random();
 
 		public static int seed { set => generator = new System.Random(value); }
-
-		public static float value => (float)generator.NextDouble();
 
 		/// <summary>The max is exclusive for ints, as in Unity.</summary>
 		public static int Range(int min, int max) => max <= min ? min : generator.Next(min, max);

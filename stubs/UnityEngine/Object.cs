@@ -69,9 +69,6 @@ namespace UnityEngine
 			return Instantiate(original, source.transform.position, source.transform.rotation);
 		}
 
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-			=> (T)Instantiate((Object)original, position, rotation);
-
 		/// <summary>Takes effect at the end of the frame, or t seconds later.</summary>
 		public static void Destroy(Object obj, float t)
 		{
@@ -111,14 +108,9 @@ namespace UnityEngine
 		public GameObject() : this("New Game Object") { }
 
 		/// <summary>A new GameObject joins the live scene at once, with a Transform.</summary>
-		public GameObject(string name)
-		{
-			this.name = name;
-			AddComponent(typeof(Transform));
-			Host.Register(this);
-		}
+		public GameObject(string name) : this(name, true) { }
 
-		/// <summary>A GameObject outside the live scene: a prefab, or a copy under construction.</summary>
+		/// <summary>A GameObject, live or outside the live scene: a prefab, or a copy under construction.</summary>
 		internal GameObject(string name, bool live)
 		{
 			this.name = name;
@@ -138,8 +130,6 @@ namespace UnityEngine
 		public GameObject gameObject => this;
 
 		public bool activeSelf => active;
-
-		public void SetActive(bool value) => active = value;
 
 		/// <summary>The old call for the object and its children; objects here have no children.</summary>
 		public void SetActiveRecursively(bool state) => active = state;
@@ -348,8 +338,6 @@ namespace UnityEngine
 		public void CancelInvoke(string methodName) => Host.CancelInvoke(this, methodName);
 
 		public bool IsInvoking(string methodName) => Host.IsInvoking(this, methodName);
-
-		public static void print(object message) => Debug.Log(message);
 	}
 
 	public class Coroutine
