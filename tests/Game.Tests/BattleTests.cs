@@ -32,9 +32,7 @@ namespace Game.Tests
 		[Fact]
 		public void Level_one_holds_the_orcs_back_until_its_tutorial_ends()
 		{
-			PlayerPrefs.SetInt("Level_Number", 1);
-			PlayerPrefs.SetInt("Final_Score", 400);
-			Do("load 2", "wait 0.5");
+			ArmySetup(1, 400);
 			Do(Enumerable.Repeat("button JUMP", 5).ToArray());
 			Do("click " + KnightCard, "click 875 610", "button JUMP", "button JUMP", "click 250 50");
 			Do("button JUMP", "button JUMP", "button JUMP", "click " + KnightCard, "click 875 610", "move 880 710", "click 880 710");
@@ -54,11 +52,9 @@ namespace Game.Tests
 		[Fact]
 		public void The_battle_draws_its_buttons_and_cursor_only_once_the_level_has_started()
 		{
-			PlayerPrefs.SetInt("Level_Number", 2);
-			PlayerPrefs.SetInt("Final_Score", 1000);
-			Do("load 2", "wait 0.5");
+			ArmySetup(2, 1000);
 			Assert.DoesNotContain("infinite_sign", Drawn);
-			Battle(2, 1000, KnightCard);
+			Go(KnightCard);
 			Assert.Contains(GUI.Recorded, d => d.what == "infinite_sign" && d.rect.x == 270);
 			Assert.Contains("gameCursor", Drawn);
 		}

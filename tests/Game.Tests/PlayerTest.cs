@@ -50,18 +50,31 @@ namespace Game.Tests
 		/// <summary>Errors and exceptions that the engine logged while the game ran.</summary>
 		protected static List<string> Faults => Host.log.Where(l => l.StartsWith("Error") || l.Contains("Exception:")).ToList();
 
-		/// <summary>Loads the battle scene at a level, buys the cards clicked, and presses Go.</summary>
-		protected ingame_buttons Battle(int level, int cash, params string[] cards)
+		/// <summary>Loads the battle scene with a save of that level and cash, as Resume loads it: the army setup page.</summary>
+		protected SelectArmy ArmySetup(int level, int cash)
 		{
 			PlayerPrefs.SetInt("Level_Number", level);
 			PlayerPrefs.SetInt("Final_Score", cash);
 			Do("load 2", "wait 0.5");
+			return Find<SelectArmy>();
+		}
+
+		/// <summary>On the army setup page, buys the cards clicked and presses Go.</summary>
+		protected ingame_buttons Go(params string[] cards)
+		{
 			foreach (string card in cards)
 			{
 				Do("click " + card, "click 875 610");
 			}
 			Do("move 880 710", "click 880 710");
 			return Find<ingame_buttons>();
+		}
+
+		/// <summary>Loads the battle scene at a level, buys the cards clicked, and presses Go.</summary>
+		protected ingame_buttons Battle(int level, int cash, params string[] cards)
+		{
+			ArmySetup(level, cash);
+			return Go(cards);
 		}
 
 		protected const string KnightCard = "70 180";
