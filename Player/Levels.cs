@@ -36,6 +36,18 @@ namespace Player
 			scene.Open();
 		}
 
+		/// <summary>
+		/// The hosting web page's functions: ResetCastleUnlockContext goes back to the overworld
+		/// map; the others only print.
+		/// </summary>
+		public static void PageCall(string function)
+		{
+			if (function == "ResetCastleUnlockContext")
+			{
+				Application.LoadLevel("overworld");
+			}
+		}
+
 		/// <summary>The splash: logos fades its two logos in and out, then loads the menu.</summary>
 		static void Splash(Scene scene)
 		{

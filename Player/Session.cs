@@ -35,6 +35,7 @@ namespace Player
 				Host.buttons[name] = key;
 			}
 			Host.levelLoader = Levels.Load;
+			Host.pageCaller = Levels.PageCall;
 			Prefabs.Clear();
 			Host.Print("LoadLevel 0");
 			Levels.Load(0);

@@ -56,9 +56,9 @@ public partial class ingame_buttons : MonoBehaviour {
 		game_fundo3.renderer.enabled = false;
 		// The second argument is returned when the key is missing, so a first run plays music at
 		// full volume.
-		audio2.audio.volume = PlayerPrefs.GetFloat("Jukebox_Volume",1f);
+		audio2.audio.volume = PlayerPrefs.GetFloat("FakeVolume",1f);
 		// Sound volume follows the same rule: it falls back to 1 when nothing is saved.
-		audio.volume = PlayerPrefs.GetFloat("Sound_Volume",1f);
+		audio.volume = PlayerPrefs.GetFloat("Volume",1f);
 		// Scales the 0 to 1 volume onto a 0 to 219 range. A saved 0.5 gives 109.5 and a saved 1
 		// gives 219. It reads the value back from the AudioSource after the assignment, so the
 		// result follows what the source holds.

@@ -928,7 +928,7 @@ public virtual void ResetAchievements()
 					{
 						if (do_menu == bool_test02)
 						{
-							if (credits_game == bool_test02)
+							if (exit_game == bool_test02)
 							{
 								if (quick_game == bool_test02)
 								{

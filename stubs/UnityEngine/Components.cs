@@ -128,13 +128,16 @@ namespace UnityEngine
 		public void Play()
 		{
 			startedAt = Time.time;
-			Host.Print($"Play {(clip != null ? clip.name : "(no clip)")} on {name}{(loop ? " (loop)" : "")}");
+			Host.Print($"Play {(clip != null ? clip.name : "(no clip)")} on {name}{(loop ? " (loop)" : "")}{Level(volume)}");
 		}
+
+		/// <summary>A sound below full volume says how loud it plays.</summary>
+		static string Level(float loudness) => loudness < 1f ? $" at volume {loudness.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)}" : "";
 
 		public void PlayOneShot(AudioClip sound) => PlayOneShot(sound, 1f);
 
 		public void PlayOneShot(AudioClip sound, float volumeScale)
-			=> Host.Print($"PlayOneShot {(sound != null ? sound.name : "(no clip)")} on {name}");
+			=> Host.Print($"PlayOneShot {(sound != null ? sound.name : "(no clip)")} on {name}{Level(volume * volumeScale)}");
 
 		public void Stop()
 		{

@@ -114,8 +114,12 @@ namespace UnityEngine
 
 		public static void Quit() => Host.Print("Quit");
 
+		/// <summary>Calls a function of the hosting web page: the host answers it.</summary>
 		public static void ExternalCall(string functionName, params object[] args)
-			=> Host.Print($"ExternalCall {functionName}({string.Join(", ", args)})");
+		{
+			Host.Print($"ExternalCall {functionName}({string.Join(", ", args)})");
+			Host.pageCaller?.Invoke(functionName);
+		}
 	}
 
 	/// <summary>

@@ -57,6 +57,9 @@ namespace UnityEngine
 		/// <summary>The host's level table: builds the objects of a level by index or name.</summary>
 		public static Action<object> levelLoader;
 
+		/// <summary>The web page that hosts the game: answers the functions it is called with.</summary>
+		public static Action<string> pageCaller;
+
 		/// <summary>The game's input settings: each virtual button name to its key or mouse button.</summary>
 		public static readonly Dictionary<string, KeyCode> buttons = new Dictionary<string, KeyCode>();
 

@@ -20,6 +20,16 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void From_level_7_on_a_won_level_asks_the_page_to_go_back_to_the_overworld()
+		{
+			Battle(8, 1000, KnightCard);
+			Do("wait 52");
+			Assert.Equal(9, PlayerPrefs.GetInt("Level_Number"));
+			Assert.Contains("ExternalCall ResetCastleUnlockContext()", Log);
+			Assert.Contains("LoadLevel overworld", Log);
+		}
+
+		[Fact]
 		public void A_mini_game_level_starts_its_mini_game_when_won()
 		{
 			ingame_buttons battle = Battle(3, 1000, KnightCard);

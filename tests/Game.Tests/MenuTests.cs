@@ -117,6 +117,13 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void Credits_clicked_during_the_exit_fade_stays_shut_and_the_buy_screen_loads()
+		{
+			Do("wait 20", "click 85 697", "click 445 345", "wait 5");
+			Assert.Contains("LoadLevel 7", Log);
+		}
+
+		[Fact]
 		public void Keys_H_B_and_N_set_and_reset_the_finished_flag_and_the_save()
 		{
 			Do("wait 20", "key H", "key B");

@@ -25,5 +25,16 @@ namespace Game.Tests
 			Assert.Contains("Stop audio2", Log);
 			Assert.DoesNotContain(Log, l => l.EndsWith("has no receiver!"));
 		}
+
+		/// <summary>The battle's music and relay play at the volumes that the menu's options saved.</summary>
+		[Fact]
+		public void The_battle_plays_at_the_menus_saved_volumes()
+		{
+			PlayerPrefs.SetFloat("FakeVolume", 0.25f);
+			PlayerPrefs.SetFloat("Volume", 0.5f);
+			ingame_buttons battle = Battle(2, 1000, KnightCard);
+			Assert.Equal((0.25f, 0.5f), (battle.audio2.audio.volume, battle.audio.volume));
+			Assert.Contains("Play music1 on MainScene (loop) at volume 0.5", Log);
+		}
 	}
 }
