@@ -101,9 +101,10 @@ public class Mapa : MonoBehaviour
         if(Show_Mapa == 1){
                 
             if(Nivel == 1){
-                // The timer only advances while OnGUI runs, and OnGUI can run several times per
-                // frame, so the story may run faster than real time.
-                contador += Time.deltaTime;
+                // The timer only advances while OnGUI runs, and only on the repaint pass, so it
+                // moves once per frame.
+                if(Event.current.type == EventType.Repaint)
+                    contador += Time.deltaTime;
                 
                 // Thresholds are checked from highest to lowest, so only one step fires per call;
                 // each step also requires the previous FSM value, so every sound plays once.

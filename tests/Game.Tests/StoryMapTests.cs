@@ -17,6 +17,8 @@ namespace Game.Tests
 			Assert.True(map.OrcWalk.renderer.enabled && map.Knight.renderer.enabled);
 			Assert.Equal("mapa", map.oFundo.renderer.material.mainTexture.name);
 			Do("wait 10");
+			Assert.DoesNotContain("fight", Drawn);
+			Do("wait 9");
 			Assert.Equal(new[] { "line1", "line2", "line3", "fight", "continue_normal" }, Drawn);
 			Assert.Contains("PlayOneShot FightAudio on MainScene", Log);
 			Do("move 890 715", "click 890 715", "wait 0.5");
