@@ -17,7 +17,7 @@ public class Shotgun :MonoBehaviour{
 				
     /// <summary>
     /// Shows one frame every 0.1 s: bomb1 at the start, then bomb2 from 0.1, bomb3 from 0.2 and
-    /// bomb4 from 0.3. Between 0.4 and 0.5 s all frames are hidden and the object removes itself.
+    /// bomb4 from 0.3. From 0.4 s on all frames are hidden and the object removes itself.
     /// </summary>
     public virtual void Update()
 		{
@@ -41,7 +41,7 @@ public class Shotgun :MonoBehaviour{
 						bomb4.renderer.enabled = true;
 						bomb1.renderer.enabled = false;
 					}
-			else if((Timing >= 0.4f) && (Timing < 0.5f))
+			else if(Timing >= 0.4f)
                     {
 						bomb4.renderer.enabled = false;
 						bomb1.renderer.enabled = false;
