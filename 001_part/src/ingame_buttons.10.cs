@@ -198,9 +198,8 @@ public partial class ingame_buttons : MonoBehaviour {
             SetPositionX(T.transform, -9.24f);
             SetPositionY(T.transform, 4.407f);
             T.SendMessage("Let_Start", 0);
-            // The top lane's shoot Y (-9.28) differs from its placed Y (4.407), unlike lanes 2 to
-            // 4.
-            T.SendMessage("Let_SetY_Shoot", -9.28f);
+            // The top lane's shoot Y matches its placed Y (4.407), like lanes 2 to 4.
+            T.SendMessage("Let_SetY_Shoot", 4.407f);
             SetPositionZ(T.transform, 51);
 
             GameObject T2 = Instantiate (Catapulta, new Vector3 (0, 0, 0), Quaternion.identity) as GameObject;
