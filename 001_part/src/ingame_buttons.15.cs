@@ -1570,6 +1570,8 @@ Vector3 NewSPos276 = bomb_trans.transform.position;
 NewSPos276.y = NewPosX1786;
 bomb_trans.transform.position = NewSPos276;
 } else if (placing_unit == 2) {
+clicked_button = 0;
+placing_unit = -1;
 Vector3 NewxPos30 = bomb_trans.transform.position;
 float cashRemove4 = NewxPos30.x;
 float cashRemove5 = (bomb_trans.transform.position.y);
@@ -1602,8 +1604,7 @@ NewSPos279.z = NewPosX1787;
 value.transform.position = NewSPos279;
 value.SendMessage("SetArray" , 1);
 value.SendMessage("SetPosition" , ix);
-// The slot flag is cleared here even though the slot may hold a unit.
-ActiveHumans1[ix] = 0;
+// The slot keeps its flag, so a unit standing there still holds it.
 TotalCash=TotalCash - 300 ;
 ResetSingleButton ( UnitType );
 UnitType = 0;
