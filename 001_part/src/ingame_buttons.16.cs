@@ -2131,6 +2131,8 @@ public partial class ingame_buttons : MonoBehaviour
             {
                 // This is the same bomb commit as on a free lane: read the preview, park it, spawn
                 // at z 19 and charge 300.
+                clicked_button = 0;
+                placing_unit = -1;
                 float n91;
                 xiao = bomb_trans.transform.position.x;
                 Gdiao = bomb_trans.transform.position.y;
@@ -2156,9 +2158,8 @@ public partial class ingame_buttons : MonoBehaviour
                 v270 = Dog.transform.position;
                 v270.z = n91;
                 Dog.transform.position = v270;
-                // The lane was never marked here, so this write only keeps the lane at 0, which
-                // can free a lane that a fighter occupies.
-                ActiveHumans2[ix] = 0;
+                // The lane was never marked here, so a lane that a fighter occupies keeps its
+                // mark.
                 Dog.SendMessage("SetArray", 2);
                 Dog.SendMessage("SetPosition", ix);
                 TotalCash = TotalCash - 300;
