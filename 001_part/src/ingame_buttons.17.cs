@@ -1248,14 +1248,14 @@ public partial class ingame_buttons : MonoBehaviour {
                         trs = a.transform.position;
                         trs.z = 19;
                         a.transform.position = trs;
-                        // This clears the slot's occupied flag even though a unit may stand there.
-                        // After it, the outer guard treats the slot as free for a new defender
-                        // unless it holds water.
-                        ActiveHumans3[ix] = 0;
+                        // The slot keeps its occupied flag, so a unit standing there still holds
+                        // it.
                         a.SendMessage("SetArray", 3);
                         a.SendMessage("SetPosition", ix);
-                        // Unlike the free-slot confirm, placing_unit and clicked_button are left
-                        // unchanged on this path.
+                        // As in the free-slot confirm, placing_unit and clicked_button are reset
+                        // on this path.
+                        clicked_button = 0;
+                        placing_unit = (-1);
                         TotalCash = checked(TotalCash - 300);
                         ResetSingleButton(UnitType);
                         UnitType = 0;

@@ -110,5 +110,17 @@ namespace Game.Tests
 			Bomb bomb = Find<Bomb>();
 			Assert.Equal((10, 5), (bomb.Array_Value, bomb.Array_Pos));
 		}
+
+		[Fact]
+		public void A_bomb_on_a_taken_cell_ends_the_placement_and_the_cell_stays_taken()
+		{
+			ingame_buttons battle = Battle(7, 1000, KnightCard, "555 690");
+			Do("wait 21", "click 250 40", "move 565 448", "click 565 448", "click 356 40", "move 565 448");
+			int cash = battle.TotalCash;
+			Do("click 565 448", "wait 0.5");
+			Assert.Equal(cash - 300, battle.TotalCash);
+			Assert.Equal((-1, 1), (battle.placing_unit, battle.ActiveHumans3[5]));
+			Assert.Null(Find<superBomb>());
+		}
 	}
 }
