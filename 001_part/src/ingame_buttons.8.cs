@@ -666,7 +666,7 @@ public partial class ingame_buttons : MonoBehaviour {
 			
 			// This test uses the level after the increment, so it looks at the level being moved
 			// to.
-			if (GAME_LEVEL >= 7){//Swamp Map, go back to the overworld map and unlock all
+			if (GAME_LEVEL == 7){//Swamp Map, go back to the overworld map and unlock all
 				Application.ExternalCall("ResetCastleUnlockContext");
 			}
 			else if (GAME_LEVEL == 36){

@@ -20,12 +20,22 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void From_level_7_on_a_won_level_asks_the_page_to_go_back_to_the_overworld()
+		public void A_won_level_6_asks_the_page_to_go_back_to_the_overworld()
+		{
+			Battle(6, 1000, KnightCard);
+			Do("wait 52");
+			Assert.Equal(7, PlayerPrefs.GetInt("Level_Number"));
+			Assert.Contains("ExternalCall ResetCastleUnlockContext()", Log);
+			Assert.Contains("LoadLevel overworld", Log);
+		}
+
+		[Fact]
+		public void A_won_level_8_loads_the_overworld_itself_without_the_page()
 		{
 			Battle(8, 1000, KnightCard);
 			Do("wait 52");
 			Assert.Equal(9, PlayerPrefs.GetInt("Level_Number"));
-			Assert.Contains("ExternalCall ResetCastleUnlockContext()", Log);
+			Assert.DoesNotContain("ExternalCall ResetCastleUnlockContext()", Log);
 			Assert.Contains("LoadLevel overworld", Log);
 		}
 
