@@ -203,8 +203,8 @@ using System.Collections;
 		/// </summary>
 		public virtual void Unlock_Achievement () {
 			int nk1 = PlayerPrefs.GetInt("TotalCatapultKills");
-			// Both unlock1 and unlock2 depend on the same 50-kill check, so reaching 50 awards
-			// both together.
+			// unlock1 needs 50 kills and unlock2 needs 300; both are checked inside the 50-kill
+			// block.
 			if (nk1 >= 50) {
 				int nw1 = PlayerPrefs.GetInt("unlock1");
 				if (nw1 == 0) {
@@ -214,7 +214,7 @@ using System.Collections;
 					audio2.SendMessage("PlayOneShot",achiev_sound); 
 				}
 				int nw2 = PlayerPrefs.GetInt("unlock2");
-				if (nw2 == 0) {
+				if (nw2 == 0 && nk1 >= 300) {
 					PlayerPrefs.SetInt("unlock2",1);
 					unlock_message = 1;
 					achievment_type = 2;
@@ -233,7 +233,7 @@ using System.Collections;
 					audio2.SendMessage("PlayOneShot",achiev_sound); 
 				}
 				int nw4 = PlayerPrefs.GetInt("unlock4");
-				if (nw4 == 0) {
+				if (nw4 == 0 && nk2 > 300) {
 					PlayerPrefs.SetInt("unlock4",1);
 					unlock_message = 1;
 					achievment_type = 4;
@@ -252,7 +252,7 @@ using System.Collections;
 					audio2.SendMessage("PlayOneShot",achiev_sound); 
 				}
 				int nw6 = PlayerPrefs.GetInt("unlock6");
-				if (nw6 == 0) {
+				if (nw6 == 0 && nk2 > 1000) {
 					PlayerPrefs.SetInt("unlock6",1);
 					unlock_message = 1;
 					achievment_type = 6;
@@ -282,7 +282,7 @@ using System.Collections;
 					audio2.SendMessage("PlayOneShot",achiev_sound); 
 				}
 				int nw9 = PlayerPrefs.GetInt("unlock9");
-				if (nw9 == 0) {
+				if (nw9 == 0 && nk5 > 300) {
 					PlayerPrefs.SetInt("unlock9",1);
 					unlock_message = 1;
 					achievment_type = 9;
@@ -300,7 +300,7 @@ using System.Collections;
 					audio2.SendMessage("PlayOneShot",achiev_sound); 
 				}
 				int nw11 = PlayerPrefs.GetInt("unlock11");
-				if (nw11 == 0) {
+				if (nw11 == 0 && nk6 > 300) {
 					PlayerPrefs.SetInt("unlock11",1);
 					unlock_message = 1;
 					achievment_type = 11;

@@ -88,7 +88,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void A_kill_that_takes_the_close_combat_count_past_100_unlocks_its_badges_and_shows_the_banner()
+		public void A_kill_that_takes_the_close_combat_count_past_100_unlocks_its_first_badge_and_shows_the_banner()
 		{
 			PlayerPrefs.SetInt("CloseCombat_Kills", 100);
 			ingame_buttons battle = Battle(2, 1000, KnightCard);
@@ -98,10 +98,10 @@ namespace Game.Tests
 				Do("wait 1");
 			}
 			Assert.Equal(101, PlayerPrefs.GetInt("CloseCombat_Kills"));
-			Assert.Equal((1, 1), (PlayerPrefs.GetInt("unlock3"), PlayerPrefs.GetInt("unlock4")));
+			Assert.Equal((1, 0), (PlayerPrefs.GetInt("unlock3"), PlayerPrefs.GetInt("unlock4")));
 			Assert.Equal(1, battle.unlock_message);
 			Assert.Contains("Achievement_unlock", Drawn);
-			Assert.Contains("close_combat300", Drawn);
+			Assert.Contains("close_combat100", Drawn);
 			Do("wait 9");
 			Assert.Equal(0, battle.unlock_message);
 			Assert.DoesNotContain("Achievement_unlock", Drawn);
