@@ -67,6 +67,11 @@ public class longbow_shot : MonoBehaviour
 
 	public virtual void Update()
 	{
+		if (Arrowcounter > 1f)
+		{
+			Object.Destroy(gameObject);
+			return;
+		}
 		counter_To_visible += 3 * Time.deltaTime;
 		if (counter_To_visible > 1.2f)
 		{

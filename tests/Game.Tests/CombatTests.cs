@@ -164,6 +164,18 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void An_arrow_whose_orc_is_gone_before_it_lands_is_gone_at_the_end_of_its_arc()
+		{
+			GameObject orc = FirstOrcInReach();
+			Put("longbow", -6, orc.transform.position.z);
+			Do("wait 2.6");
+			GameObject arrow = GameObject.Find("longbow_shot(Clone)");
+			Object.Destroy(orc);
+			Do("wait 3");
+			Assert.False(arrow);
+		}
+
+		[Fact]
 		public void A_shotgun_man_fires_a_four_frame_flash_at_an_orc_ahead()
 		{
 			GameObject orc = FirstOrcInReach();
