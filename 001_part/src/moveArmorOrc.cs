@@ -23,8 +23,8 @@ public class moveArmorOrc : MonoBehaviour
     public ingame_buttons main_gui;
 
     /// <summary>
-    /// Once set to 1 over water it is never reset here, so the enemy keeps the slow speed after
-    /// leaving the tile.
+    /// Set to 1 while the enemy is over a water tile and cleared each frame before the check, so
+    /// the slow speed lasts only while over the tile.
     /// </summary>
     public int Down;
 
@@ -98,6 +98,7 @@ public class moveArmorOrc : MonoBehaviour
             {
                 if (main_gui)
                 {
+                    Down = 0;
                     if (main_gui.WaterPlaced == 1)
                     {
                         int test = 0;
