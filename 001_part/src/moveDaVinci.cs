@@ -206,6 +206,10 @@ public class moveDaVinci : MonoBehaviour
     public virtual void Dead()
     {
         Died = 1;
+        if (main_gui == null)
+        {
+            main_gui = ((ingame_buttons)(GameObject.FindWithTag("MainScene").GetComponent(typeof(ingame_buttons))));
+        }
         // Sent only by this enemy type; the other two never send DecreaseInimigos.
         main_gui.SendMessage("DecreaseInimigos");
 

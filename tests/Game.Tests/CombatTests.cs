@@ -176,6 +176,18 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void A_da_vinci_orc_killed_before_it_starts_walking_still_scores_and_is_gone()
+		{
+			ingame_buttons battle = Battle(2, 1000, KnightCard);
+			int cash = battle.TotalCash;
+			GameObject orc = Put("OrcDaVinci", 8, 30);
+			orc.SendMessage("Dead");
+			Do("wait 0.1");
+			Assert.False(orc);
+			Assert.True(battle.TotalCash > cash);
+		}
+
+		[Fact]
 		public void A_shotgun_man_fires_a_four_frame_flash_at_an_orc_ahead()
 		{
 			GameObject orc = FirstOrcInReach();
