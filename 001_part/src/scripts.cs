@@ -88,6 +88,8 @@ public class colisions_rock : MonoBehaviour
 		if ( !dead &&  Damage <= 0 )
 		{
 			dead = true;
+			Dead_meat = 1;
+			Give_Instructions = 0;
 			GameObject explosion;
 			Vector3 rockPosition = gameObject.transform.position;
 			// The rock moves one unit back in z before CalculaPosicoes runs. After death, Update
