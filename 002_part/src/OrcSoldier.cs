@@ -24,7 +24,7 @@ public class OrcSoldier : MonoBehaviour {
 			current_anim = 0;	
 		}
 
-		Damage = 1000;
+		Damage = Health;
 		gameObject.SendMessage("SetDamage", Damage);
 		gameObject.SendMessage("setOriginalDamage", Damage);
 		dead = false;
