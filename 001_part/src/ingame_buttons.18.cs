@@ -651,8 +651,9 @@ public partial class ingame_buttons : MonoBehaviour {
 				bomb_trans.transform.position = new Vector3(bomb_trans.transform.position.x, -4.8f +offsetY4, bomb_trans.transform.position.z);
 				bomb_trans.transform.position = new Vector3(bomb_trans.transform.position.x, bomb_trans.transform.position.y, 10);
 			} else if (placing_unit == 2) {
-				// Same placement as the bomb on a free cell, but without the reset at the start:
-				// placing_unit and clicked_button keep their values here.
+				// Same placement as the bomb on a free cell, with the same reset at the start.
+				clicked_button = 0;
+				placing_unit = -1;
 				float bombaX = bomb_trans.transform.position.x;
 				float bombaY = bomb_trans.transform.position.y;
 				bomb_trans.transform.position = new Vector3(100, bomb_trans.transform.position.y, bomb_trans.transform.position.z);
@@ -665,7 +666,6 @@ public partial class ingame_buttons : MonoBehaviour {
 				bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, yPosition, bombaclone.transform.position.z);
 				int bombHealth = 19;
 				bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
-				ActiveHumans4[ix]=0;
 				bombaclone.SendMessage("SetArray", 4);
 				bombaclone.SendMessage("SetPosition", ix);
 				TotalCash -=  300;

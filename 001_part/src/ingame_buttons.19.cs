@@ -1348,6 +1348,8 @@ public partial class ingame_buttons : MonoBehaviour {
 				else if (placing_unit == 2) {
 					// This mirrors the free-cell bomb drop, but it also parks the preview's x and
 					// writes no "aqui" log.
+					clicked_button = 0;
+					placing_unit = -1;
 					savedX = bomb_trans.transform.position.x;
 					savedY = bomb_trans.transform.position.y;
 					pos = bomb_trans.transform.position;
@@ -1367,22 +1369,17 @@ public partial class ingame_buttons : MonoBehaviour {
 					pos = spawned.transform.position;
 					pos.z = 19;
 					spawned.transform.position = pos;
-					// The cell's existing occupant keeps the cell. Setting ActiveHumans5[ix] to 0
-					// clears the occupied mark, which the free-cell test above depends on.
-					ActiveHumans5[ix] = 0;
+					// The cell's existing occupant keeps the cell and its occupied mark.
 					spawned.SendMessage("SetArray", 5);
 					spawned.SendMessage("SetPosition", ix);
 					TotalCash = checked(TotalCash - 300);
 					ResetSingleButton(UnitType);
-					// placing_unit is not reset in this path. After the drop, UnitType is 0 and
-					// placing_unit is still 2, so the check below runs in the same call and sets
-					// placing_unit back to 1.
 					UnitType = 0;
 				}
 			}
 
-			// This is a separate if, not an else, so it can run right after a bomb drop in the
-			// same call.
+			// This is a separate if, not an else, but after a bomb drop placing_unit is -1, so
+			// neither branch runs in the same call.
 			if (UnitType == 0) {
 				if (placing_unit == 1) {
 					pos = hand_obj.transform.position;
