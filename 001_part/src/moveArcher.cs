@@ -62,6 +62,7 @@ public class moveArcher : MonoBehaviour
         
         // TimePassed delays the first movement by 0.5 seconds of calls.
         if(stop == 0 && Died == 0 && TimePassed >= 0.5f && main_gui){
+        Down = 0;
         if(main_gui.WaterPlaced == 1){
                 
                 int cimabool = 0;
@@ -140,9 +141,9 @@ public class moveArcher : MonoBehaviour
                                 if(gameObject.transform.position.x >= TilePosX-(water_size)){
                                     //Going Down
                                     cimabool = 1;
-                                    // Down is never cleared in this code, so an archer that
-                                    // touched water keeps moving at half speed, 0.35 instead of
-                                    // 0.7 units per second.
+                                    // Down is cleared each frame before this check, so the
+                                    // archer moves at half speed, 0.35 instead of 0.7 units per
+                                    // second, only while over the tile.
                                     Down=1;
                                     
                                     // The check on the tile before uses waterBoolean3 for every

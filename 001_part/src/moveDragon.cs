@@ -75,6 +75,7 @@ public class moveDragon : MonoBehaviour
             {
                 if (main_gui)
                 {
+                    Down = 0;
                     if (main_gui.WaterPlaced == 1)
                     {
                         int test = 0;
@@ -168,8 +169,8 @@ public class moveDragon : MonoBehaviour
                         }
                     }
 
-                    // Down is never cleared here, so once slowed the enemy stays at 0.6 units per
-                    // second.
+                    // Down is cleared each frame, so the enemy is slowed to 0.6 units per second
+                    // only while in water.
                     if (Down == 0)
                     {
                         float simulation = (transform.position.x - ((1f)) * Time.deltaTime);

@@ -74,6 +74,7 @@ public class moveOgre : MonoBehaviour
 			// rather than adding to it.
 			if (this.stop == 0F && this.Died == 0F && !(this.TimePassed < 0.5F) && this.main_gui)
 			{
+				this.Down = 0;
 				if (this.main_gui.WaterPlaced == 1)
 				{
 					int inWater = 0;
@@ -147,9 +148,8 @@ public class moveOgre : MonoBehaviour
 									if (!(this.gameObject.transform.position.x < tileX - this.water_size))
 									{
 										inWater = 1;
-										// Down is never reset in this class, so after one water
-										// tile the enemy keeps the slow speed for the rest of its
-										// walk.
+										// Down is cleared each frame before this check, so the
+										// enemy keeps the slow speed only while over the tile.
 										this.Down = 1;
 									}
 								}

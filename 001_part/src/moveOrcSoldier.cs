@@ -60,6 +60,7 @@ public class moveOrcSoldier : MonoBehaviour
 			this.TimePassed = this.TimePassed + Time.deltaTime;
 			if (this.stop == 0F && this.Died == 0F && !(this.TimePassed < 0.5F) && this.main_gui)
 			{
+				this.Down = 0;
 				if (this.main_gui.WaterPlaced == 1)
 				{
 					int inWater = 0;
@@ -138,7 +139,7 @@ public class moveOrcSoldier : MonoBehaviour
 						}
 					}
 				}
-				// Down is never cleared, so the speed stays at 0.2 once the enemy has touched
+				// Down is cleared each frame, so the speed is 0.2 only while the enemy is in
 				// water.
 				if (this.Down == 0F)
 				{

@@ -61,6 +61,7 @@ public class moveShieldOrc : MonoBehaviour
 			this.TimePassed = this.TimePassed + Time.deltaTime;
 			if (this.stop == 0F && this.Died == 0F && !(this.TimePassed < 0.5F) && this.main_gui)
 			{
+				this.Down = 0;
 				if (this.main_gui.WaterPlaced == 1)
 				{
 					int inWater = 0;
@@ -138,8 +139,8 @@ public class moveShieldOrc : MonoBehaviour
 						}
 					}
 				}
-				// Down is not reset, so the enemy keeps moving at 0.5 instead of 1.1 after
-				// entering water.
+				// Down is cleared each frame, so the enemy moves at 0.5 instead of 1.1 only
+				// while in water.
 				if (this.Down == 0F)
 				{
 					Vector3 walk = this.transform.position;

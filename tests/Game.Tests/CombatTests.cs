@@ -49,7 +49,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void An_orc_that_wades_into_a_water_tile_slows_down()
+		public void An_orc_that_wades_into_a_water_tile_slows_down_until_it_leaves_the_tile()
 		{
 			ingame_buttons battle = Battle(14, 5000, "432 697");
 			GameObject orc = PlaceAheadOfAnOrc(7);
@@ -62,7 +62,16 @@ namespace Game.Tests
 			Assert.Equal(1, (int)walker.GetType().GetField("Down").GetValue(walker));
 			float x = orc.transform.position.x;
 			Do("wait 1");
-			Assert.InRange(x - orc.transform.position.x, 0.1f, 0.7f);
+			float wading = x - orc.transform.position.x;
+			Assert.InRange(wading, 0.1f, 0.7f);
+
+			for (int step = 0; step < 60 && (int)walker.GetType().GetField("Down").GetValue(walker) == 1; step++)
+			{
+				Do("wait 0.25");
+			}
+			x = orc.transform.position.x;
+			Do("wait 1");
+			Assert.True(x - orc.transform.position.x > wading + 0.1f);
 		}
 
 		[Fact]
