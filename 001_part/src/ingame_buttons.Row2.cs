@@ -13,8 +13,8 @@ public partial class ingame_buttons : MonoBehaviour
     /// </summary>
     public virtual void SLineY2(int ix, int iy)
     {
-        GameObject Dog, shadow;
-        float xiao, Gdiao;
+        GameObject spawned, shadow;
+        float savedX, savedY;
         Vector3 v;
         Vector3 v2;
         int z;
@@ -1091,16 +1091,16 @@ public partial class ingame_buttons : MonoBehaviour
                         audio2.SendMessage("PlayOneShot", audio_done);
                         // The fighter is created at the origin and then moved field by field. Its
                         // x must match the preview formula for this type (-11.2, 2.26).
-                        Dog = (GameObject)Object.Instantiate(machado_shield, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(machado_shield, new Vector3(0, 0, 0), Quaternion.identity);
                         float n53;
                         n53 = -11.2f + (ix * 2.26f);
-                        v110 = Dog.transform.position;
+                        v110 = spawned.transform.position;
                         v110.x = n53;
-                        Dog.transform.position = v110;
+                        spawned.transform.position = v110;
                         // Row 2 and the lane index are passed by SendMessage. The spawned
                         // object must have receivers for "Add_PositionY" and "Add_PositionX".
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         // ResetSingleButton is given the placed type before UnitType is cleared.
                         // Swapping these two lines would reset button 0 instead.
                         ResetSingleButton(UnitType);
@@ -1108,13 +1108,13 @@ public partial class ingame_buttons : MonoBehaviour
                         // value. Any later call before a new selection is read as the hand item.
                         UnitType = 0;
                         n53 = 1.42f + offsetY2;
-                        v111 = Dog.transform.position;
+                        v111 = spawned.transform.position;
                         v111.y = n53;
-                        Dog.transform.position = v111;
+                        spawned.transform.position = v111;
                         a340 = 40;
-                        v112 = Dog.transform.position;
+                        v112 = spawned.transform.position;
                         v112.z = a340;
-                        Dog.transform.position = v112;
+                        spawned.transform.position = v112;
                     }
                     else if (UnitType == 26)
                     {
@@ -1127,24 +1127,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v114.y = a345;
                         machado_hammer_trans.transform.position = v114;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(machado_hammer, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(machado_hammer, new Vector3(0, 0, 0), Quaternion.identity);
                         float n54;
                         n54 = -11.2f + (ix * 2.26f);
-                        v115 = Dog.transform.position;
+                        v115 = spawned.transform.position;
                         v115.x = n54;
-                        Dog.transform.position = v115;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v115;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n54 = 1.42f + offsetY2;
-                        v116 = Dog.transform.position;
+                        v116 = spawned.transform.position;
                         v116.y = n54;
-                        Dog.transform.position = v116;
+                        spawned.transform.position = v116;
                         a346 = 40;
-                        v117 = Dog.transform.position;
+                        v117 = spawned.transform.position;
                         v117.z = a346;
-                        Dog.transform.position = v117;
+                        spawned.transform.position = v117;
                     }
                     else if (UnitType == 27)
                     {
@@ -1157,24 +1157,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v119.y = a351;
                         machado_hammer_shield_trans.transform.position = v119;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(machado_hammer_shield, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(machado_hammer_shield, new Vector3(0, 0, 0), Quaternion.identity);
                         float n55;
                         n55 = -11.2f + (ix * 2.26f);
-                        v120 = Dog.transform.position;
+                        v120 = spawned.transform.position;
                         v120.x = n55;
-                        Dog.transform.position = v120;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v120;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n55 = 1.42f + offsetY2;
-                        v121 = Dog.transform.position;
+                        v121 = spawned.transform.position;
                         v121.y = n55;
-                        Dog.transform.position = v121;
+                        spawned.transform.position = v121;
                         a352 = 40;
-                        v122 = Dog.transform.position;
+                        v122 = spawned.transform.position;
                         v122.z = a352;
-                        Dog.transform.position = v122;
+                        spawned.transform.position = v122;
                     }
                     else if (UnitType == 28)
                     {
@@ -1187,24 +1187,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v124.y = a357;
                         machado_helmet_shield_trans.transform.position = v124;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(machado_helmet_shield, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(machado_helmet_shield, new Vector3(0, 0, 0), Quaternion.identity);
                         float n56;
                         n56 = -11.4f + (ix * 2.22f);
-                        v125 = Dog.transform.position;
+                        v125 = spawned.transform.position;
                         v125.x = n56;
-                        Dog.transform.position = v125;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v125;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n56 = 1.28f + offsetY2;
-                        v126 = Dog.transform.position;
+                        v126 = spawned.transform.position;
                         v126.y = n56;
-                        Dog.transform.position = v126;
+                        spawned.transform.position = v126;
                         a358 = 40;
-                        v127 = Dog.transform.position;
+                        v127 = spawned.transform.position;
                         v127.z = a358;
-                        Dog.transform.position = v127;
+                        spawned.transform.position = v127;
                     }
                     else if (UnitType == 23)
                     {
@@ -1217,24 +1217,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v129.y = a363;
                         arqueiro_golden_trans.transform.position = v129;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(arqueiro_golden, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(arqueiro_golden, new Vector3(0, 0, 0), Quaternion.identity);
                         float n57;
                         n57 = -11.2f + (ix * 2.26f);
-                        v130 = Dog.transform.position;
+                        v130 = spawned.transform.position;
                         v130.x = n57;
-                        Dog.transform.position = v130;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v130;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n57 = 1.88f + offsetY2;
-                        v131 = Dog.transform.position;
+                        v131 = spawned.transform.position;
                         v131.y = n57;
-                        Dog.transform.position = v131;
+                        spawned.transform.position = v131;
                         a364 = 40;
-                        v132 = Dog.transform.position;
+                        v132 = spawned.transform.position;
                         v132.z = a364;
-                        Dog.transform.position = v132;
+                        spawned.transform.position = v132;
                         // The golden archer uses up one slot of the archer cap. Types 5, 23 and 24
                         // share currentArcherCap.
                         currentArcherCap = currentArcherCap - 1;
@@ -1250,24 +1250,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v134.y = a369;
                         arqueiro_golden_helmet_trans.transform.position = v134;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(arqueiro_golden_helmet, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(arqueiro_golden_helmet, new Vector3(0, 0, 0), Quaternion.identity);
                         float n58;
                         n58 = -11.2f + (ix * 2.26f);
-                        v135 = Dog.transform.position;
+                        v135 = spawned.transform.position;
                         v135.x = n58;
-                        Dog.transform.position = v135;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v135;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n58 = 1.88f + offsetY2;
-                        v136 = Dog.transform.position;
+                        v136 = spawned.transform.position;
                         v136.y = n58;
-                        Dog.transform.position = v136;
+                        spawned.transform.position = v136;
                         a370 = 40;
-                        v137 = Dog.transform.position;
+                        v137 = spawned.transform.position;
                         v137.z = a370;
-                        Dog.transform.position = v137;
+                        spawned.transform.position = v137;
                         currentArcherCap = currentArcherCap - 1;
                     }
                     else if (UnitType == 16)
@@ -1281,24 +1281,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v139.y = a375;
                         knight_axe_trans.transform.position = v139;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(knight_axe, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(knight_axe, new Vector3(0, 0, 0), Quaternion.identity);
                         float n59;
                         n59 = -11.5f + (ix * 2.22f);
-                        v140 = Dog.transform.position;
+                        v140 = spawned.transform.position;
                         v140.x = n59;
-                        Dog.transform.position = v140;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v140;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n59 = 1.22f + offsetY2;
-                        v141 = Dog.transform.position;
+                        v141 = spawned.transform.position;
                         v141.y = n59;
-                        Dog.transform.position = v141;
+                        spawned.transform.position = v141;
                         a376 = 40;
-                        v142 = Dog.transform.position;
+                        v142 = spawned.transform.position;
                         v142.z = a376;
-                        Dog.transform.position = v142;
+                        spawned.transform.position = v142;
                     }
                     else if (UnitType == 17)
                     {
@@ -1311,24 +1311,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v144.y = a381;
                         knight_golden_axe_trans.transform.position = v144;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(knight_golden_axe, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(knight_golden_axe, new Vector3(0, 0, 0), Quaternion.identity);
                         float n60;
                         n60 = -11.5f + (ix * 2.22f);
-                        v145 = Dog.transform.position;
+                        v145 = spawned.transform.position;
                         v145.x = n60;
-                        Dog.transform.position = v145;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v145;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n60 = 1.22f + offsetY2;
-                        v146 = Dog.transform.position;
+                        v146 = spawned.transform.position;
                         v146.y = n60;
-                        Dog.transform.position = v146;
+                        spawned.transform.position = v146;
                         a382 = 40;
-                        v147 = Dog.transform.position;
+                        v147 = spawned.transform.position;
                         v147.z = a382;
-                        Dog.transform.position = v147;
+                        spawned.transform.position = v147;
                     }
                     else if (UnitType == 18)
                     {
@@ -1341,24 +1341,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v149.y = a387;
                         knight_golden_sword_trans.transform.position = v149;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(knight_golden_sword, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(knight_golden_sword, new Vector3(0, 0, 0), Quaternion.identity);
                         float n61;
                         n61 = -11.5f + (ix * 2.22f);
-                        v150 = Dog.transform.position;
+                        v150 = spawned.transform.position;
                         v150.x = n61;
-                        Dog.transform.position = v150;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v150;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n61 = 1.32f + offsetY2;
-                        v151 = Dog.transform.position;
+                        v151 = spawned.transform.position;
                         v151.y = n61;
-                        Dog.transform.position = v151;
+                        spawned.transform.position = v151;
                         a388 = 40;
-                        v152 = Dog.transform.position;
+                        v152 = spawned.transform.position;
                         v152.z = a388;
-                        Dog.transform.position = v152;
+                        spawned.transform.position = v152;
                     }
                     else if (UnitType == 19)
                     {
@@ -1371,24 +1371,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v154.y = a393;
                         knight_golden_hammer_trans.transform.position = v154;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(knight_golden_hammer, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(knight_golden_hammer, new Vector3(0, 0, 0), Quaternion.identity);
                         float n62;
                         n62 = -11.5f + (ix * 2.22f);
-                        v155 = Dog.transform.position;
+                        v155 = spawned.transform.position;
                         v155.x = n62;
-                        Dog.transform.position = v155;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v155;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n62 = 1.22f + offsetY2;
-                        v156 = Dog.transform.position;
+                        v156 = spawned.transform.position;
                         v156.y = n62;
-                        Dog.transform.position = v156;
+                        spawned.transform.position = v156;
                         a394 = 40;
-                        v157 = Dog.transform.position;
+                        v157 = spawned.transform.position;
                         v157.z = a394;
-                        Dog.transform.position = v157;
+                        spawned.transform.position = v157;
                     }
                     else if (UnitType == 14)
                     {
@@ -1404,24 +1404,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v159.y = n662;
                         longbow_chainmail_trans.transform.position = v159;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(longbow_chainmail, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(longbow_chainmail, new Vector3(0, 0, 0), Quaternion.identity);
                         float n63;
                         n63 = -11.7f + (ix * 2.25f);
-                        v160 = Dog.transform.position;
+                        v160 = spawned.transform.position;
                         v160.x = n63;
-                        Dog.transform.position = v160;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v160;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n63 = 1.87f + offsetY2;
-                        v161 = Dog.transform.position;
+                        v161 = spawned.transform.position;
                         v161.y = n63;
-                        Dog.transform.position = v161;
+                        spawned.transform.position = v161;
                         a395 = 40;
-                        v162 = Dog.transform.position;
+                        v162 = spawned.transform.position;
                         v162.z = a395;
-                        Dog.transform.position = v162;
+                        spawned.transform.position = v162;
                     }
                     else if (UnitType == 15)
                     {
@@ -1436,24 +1436,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v164.y = n664;
                         longbow_chainmailfull_trans.transform.position = v164;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(longbow_chainmailfull, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(longbow_chainmailfull, new Vector3(0, 0, 0), Quaternion.identity);
                         float n65;
                         n65 = -11.7f + (ix * 2.25f);
-                        v165 = Dog.transform.position;
+                        v165 = spawned.transform.position;
                         v165.x = n65;
-                        Dog.transform.position = v165;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v165;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n65 = 1.87f + offsetY2;
-                        v166 = Dog.transform.position;
+                        v166 = spawned.transform.position;
                         v166.y = n65;
-                        Dog.transform.position = v166;
+                        spawned.transform.position = v166;
                         a396 = 40;
-                        v167 = Dog.transform.position;
+                        v167 = spawned.transform.position;
                         v167.z = a396;
-                        Dog.transform.position = v167;
+                        spawned.transform.position = v167;
                     }
                     else if (UnitType == 20)
                     {
@@ -1466,24 +1466,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v169.y = a400;
                         bolas_horns_trans.transform.position = v169;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(gajo_das_bolas_horns, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(gajo_das_bolas_horns, new Vector3(0, 0, 0), Quaternion.identity);
                         float n66;
                         n66 = -12.2f + (ix * 2.22f);
-                        v170 = Dog.transform.position;
+                        v170 = spawned.transform.position;
                         v170.x = n66;
-                        Dog.transform.position = v170;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v170;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n66 = 2.5f + offsetY2;
-                        v171 = Dog.transform.position;
+                        v171 = spawned.transform.position;
                         v171.y = n66;
-                        Dog.transform.position = v171;
+                        spawned.transform.position = v171;
                         a401 = 40;
-                        v172 = Dog.transform.position;
+                        v172 = spawned.transform.position;
                         v172.z = a401;
-                        Dog.transform.position = v172;
+                        spawned.transform.position = v172;
                         // Bolas types 4, 20, 21 and 22 share currentBolasCap. Each placement
                         // lowers it by one.
                         currentBolasCap = currentBolasCap - 1;
@@ -1500,24 +1500,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v174.y = n670;
                         bolas_helmet_trans.transform.position = v174;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(gajo_das_bolas_helmet, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(gajo_das_bolas_helmet, new Vector3(0, 0, 0), Quaternion.identity);
                         float n67;
                         n67 = -12.2f + (ix * 2.22f);
-                        v175 = Dog.transform.position;
+                        v175 = spawned.transform.position;
                         v175.x = n67;
-                        Dog.transform.position = v175;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v175;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n67 = 2.5f + offsetY2;
-                        v176 = Dog.transform.position;
+                        v176 = spawned.transform.position;
                         v176.y = n67;
-                        Dog.transform.position = v176;
+                        spawned.transform.position = v176;
                         a404 = 40;
-                        v177 = Dog.transform.position;
+                        v177 = spawned.transform.position;
                         v177.z = a404;
-                        Dog.transform.position = v177;
+                        spawned.transform.position = v177;
                         currentBolasCap = currentBolasCap - 1;
                     }
                     else if (UnitType == 22)
@@ -1531,24 +1531,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v179.y = a409;
                         bolas_helmet_horns_trans.transform.position = v179;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(gajo_das_bolas_helmet_horns, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(gajo_das_bolas_helmet_horns, new Vector3(0, 0, 0), Quaternion.identity);
                         float n68;
                         n68 = -12.2f + (ix * 2.22f);
-                        v180 = Dog.transform.position;
+                        v180 = spawned.transform.position;
                         v180.x = n68;
-                        Dog.transform.position = v180;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v180;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n68 = 2.5f + offsetY2;
-                        v181 = Dog.transform.position;
+                        v181 = spawned.transform.position;
                         v181.y = n68;
-                        Dog.transform.position = v181;
+                        spawned.transform.position = v181;
                         a410 = 40;
-                        v182 = Dog.transform.position;
+                        v182 = spawned.transform.position;
                         v182.z = a410;
-                        Dog.transform.position = v182;
+                        spawned.transform.position = v182;
                         currentBolasCap = currentBolasCap - 1;
                     }
                     else if (UnitType == 13)
@@ -1563,24 +1563,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v184.y = n673;
                         bacamarte_helmet_shotgun_trans.transform.position = v184;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(humano_shotgun_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(humano_shotgun_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
                         float n69;
                         n69 = -11.7f + (ix * 2.3f);
-                        v185 = Dog.transform.position;
+                        v185 = spawned.transform.position;
                         v185.x = n69;
-                        Dog.transform.position = v185;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v185;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n69 = 1.4f + offsetY2;
-                        v186 = Dog.transform.position;
+                        v186 = spawned.transform.position;
                         v186.y = n69;
-                        Dog.transform.position = v186;
+                        spawned.transform.position = v186;
                         a416 = 40;
-                        v187 = Dog.transform.position;
+                        v187 = spawned.transform.position;
                         v187.z = a416;
-                        Dog.transform.position = v187;
+                        spawned.transform.position = v187;
                         // Shotgun types 1, 11, 12 and 13 share currentShotgunCap. Each placement
                         // lowers it by one.
                         currentShotgunCap = currentShotgunCap - 1;
@@ -1597,24 +1597,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v189.y = n676;
                         bacamarte_helmet_trans.transform.position = v189;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(humano_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(humano_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
                         float n70;
                         n70 = -11.7f + (ix * 2.3f);
-                        v190 = Dog.transform.position;
+                        v190 = spawned.transform.position;
                         v190.x = n70;
-                        Dog.transform.position = v190;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v190;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n70 = 1.23f + offsetY2;
-                        v191 = Dog.transform.position;
+                        v191 = spawned.transform.position;
                         v191.y = n70;
-                        Dog.transform.position = v191;
+                        spawned.transform.position = v191;
                         a422 = 40;
-                        v192 = Dog.transform.position;
+                        v192 = spawned.transform.position;
                         v192.z = a422;
-                        Dog.transform.position = v192;
+                        spawned.transform.position = v192;
                         currentShotgunCap = currentShotgunCap - 1;
                     }
                     else if (UnitType == 11)
@@ -1629,24 +1629,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v194.y = n679;
                         bacamarte_shotgun_trans.transform.position = v194;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(humano_shotgun_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(humano_shotgun_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
                         float n71;
                         n71 = -11.7f + (ix * 2.3f);
-                        v195 = Dog.transform.position;
+                        v195 = spawned.transform.position;
                         v195.x = n71;
-                        Dog.transform.position = v195;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v195;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n71 = 1.23f + offsetY2;
-                        v196 = Dog.transform.position;
+                        v196 = spawned.transform.position;
                         v196.y = n71;
-                        Dog.transform.position = v196;
+                        spawned.transform.position = v196;
                         a428 = 40;
-                        v197 = Dog.transform.position;
+                        v197 = spawned.transform.position;
                         v197.z = a428;
-                        Dog.transform.position = v197;
+                        spawned.transform.position = v197;
                         currentShotgunCap = currentShotgunCap - 1;
                     }
                     else if (UnitType == 1)
@@ -1661,27 +1661,27 @@ public partial class ingame_buttons : MonoBehaviour
                         v199.y = n682;
                         bacamarte_trans.transform.position = v199;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(humano_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(humano_bacamarte, new Vector3(0, 0, 0), Quaternion.identity);
                         float n72;
                         n72 = -11.7f + (ix * 2.3f);
-                        v200 = Dog.transform.position;
+                        v200 = spawned.transform.position;
                         v200.x = n72;
-                        Dog.transform.position = v200;
+                        spawned.transform.position = v200;
                         // Here the button is reset before the faction and lane messages are sent.
                         // The spawned object's position and the cap change are the same as in the
                         // other branches.
                         ResetSingleButton(UnitType);
                         UnitType = 0;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         n72 = 1.23f + offsetY2;
-                        v201 = Dog.transform.position;
+                        v201 = spawned.transform.position;
                         v201.y = n72;
-                        Dog.transform.position = v201;
+                        spawned.transform.position = v201;
                         a434 = 40;
-                        v202 = Dog.transform.position;
+                        v202 = spawned.transform.position;
                         v202.z = a434;
-                        Dog.transform.position = v202;
+                        spawned.transform.position = v202;
                         currentShotgunCap = currentShotgunCap - 1;
                     }
                     else if (UnitType == 2)
@@ -1698,24 +1698,24 @@ public partial class ingame_buttons : MonoBehaviour
                         audio2.SendMessage("PlayOneShot", audio_done);
                         // The longbow types (2, 14, 15), knights, axe units and the golden-hammer
                         // knight lower no cap and no cash in this method.
-                        Dog = (GameObject)Object.Instantiate(longbow, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(longbow, new Vector3(0, 0, 0), Quaternion.identity);
                         float n73;
                         n73 = -11.7f + (ix * 2.25f);
-                        v205 = Dog.transform.position;
+                        v205 = spawned.transform.position;
                         v205.x = n73;
-                        Dog.transform.position = v205;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v205;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n73 = 1.87f + offsetY2;
-                        v206 = Dog.transform.position;
+                        v206 = spawned.transform.position;
                         v206.y = n73;
-                        Dog.transform.position = v206;
+                        spawned.transform.position = v206;
                         a440 = 40;
-                        v207 = Dog.transform.position;
+                        v207 = spawned.transform.position;
                         v207.z = a440;
-                        Dog.transform.position = v207;
+                        spawned.transform.position = v207;
                     }
                     else if (UnitType == 3)
                     {
@@ -1728,24 +1728,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v209.y = a445;
                         knight_trans.transform.position = v209;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(knight, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(knight, new Vector3(0, 0, 0), Quaternion.identity);
                         float n74;
                         n74 = -11.5f + (ix * 2.22f);
-                        v210 = Dog.transform.position;
+                        v210 = spawned.transform.position;
                         v210.x = n74;
-                        Dog.transform.position = v210;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v210;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n74 = 1.32f + offsetY2;
-                        v211 = Dog.transform.position;
+                        v211 = spawned.transform.position;
                         v211.y = n74;
-                        Dog.transform.position = v211;
+                        spawned.transform.position = v211;
                         a446 = 40;
-                        v212 = Dog.transform.position;
+                        v212 = spawned.transform.position;
                         v212.z = a446;
-                        Dog.transform.position = v212;
+                        spawned.transform.position = v212;
                     }
                     else if (UnitType == 4)
                     {
@@ -1758,25 +1758,25 @@ public partial class ingame_buttons : MonoBehaviour
                         v214.y = a451;
                         bolas_trans.transform.position = v214;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(gajo_das_bolas, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(gajo_das_bolas, new Vector3(0, 0, 0), Quaternion.identity);
                         float n75;
                         n75 = -12.2f + (ix * 2.26f);
-                        v215 = Dog.transform.position;
+                        v215 = spawned.transform.position;
                         v215.x = n75;
-                        Dog.transform.position = v215;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v215;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n75 = 2.5f + offsetY2;
-                        v216 = Dog.transform.position;
+                        v216 = spawned.transform.position;
                         v216.y = n75;
-                        Dog.transform.position = v216;
+                        spawned.transform.position = v216;
                         float n692;
                         n692 = 40;
-                        v217 = Dog.transform.position;
+                        v217 = spawned.transform.position;
                         v217.z = n692;
-                        Dog.transform.position = v217;
+                        spawned.transform.position = v217;
                         currentBolasCap = currentBolasCap - 1;
                     }
                     else if (UnitType == 5)
@@ -1790,24 +1790,24 @@ public partial class ingame_buttons : MonoBehaviour
                         v219.y = a455;
                         arqueiro_trans.transform.position = v219;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(arqueiro, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(arqueiro, new Vector3(0, 0, 0), Quaternion.identity);
                         float n76;
                         n76 = -11.2f + (ix * 2.26f);
-                        v220 = Dog.transform.position;
+                        v220 = spawned.transform.position;
                         v220.x = n76;
-                        Dog.transform.position = v220;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v220;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n76 = 1.88f + offsetY2;
-                        v221 = Dog.transform.position;
+                        v221 = spawned.transform.position;
                         v221.y = n76;
-                        Dog.transform.position = v221;
+                        spawned.transform.position = v221;
                         a456 = 40;
-                        v222 = Dog.transform.position;
+                        v222 = spawned.transform.position;
                         v222.z = a456;
-                        Dog.transform.position = v222;
+                        spawned.transform.position = v222;
                         currentArcherCap = currentArcherCap - 1;
                     }
                     else if (UnitType == 6)
@@ -1821,32 +1821,32 @@ public partial class ingame_buttons : MonoBehaviour
                         v224.y = a459;
                         machado_trans.transform.position = v224;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(machado, new Vector3(0, 0, 0), Quaternion.identity);
+                        spawned = (GameObject)Object.Instantiate(machado, new Vector3(0, 0, 0), Quaternion.identity);
                         float n77;
                         n77 = -11.2f + (ix * 2.26f);
-                        v225 = Dog.transform.position;
+                        v225 = spawned.transform.position;
                         v225.x = n77;
-                        Dog.transform.position = v225;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v225;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         ResetSingleButton(UnitType);
                         UnitType = 0;
                         n77 = 1.42f + offsetY2;
-                        v226 = Dog.transform.position;
+                        v226 = spawned.transform.position;
                         v226.y = n77;
-                        Dog.transform.position = v226;
+                        spawned.transform.position = v226;
                         a460 = 40;
-                        v227 = Dog.transform.position;
+                        v227 = spawned.transform.position;
                         v227.z = a460;
-                        Dog.transform.position = v227;
+                        spawned.transform.position = v227;
                     }
                     else if (UnitType == 7)
                     {
                         float n692, n82, n83, n84;
                         // The preview position is read before the preview is parked at (100, 40).
                         // Reading it afterwards would spawn the bomb at the parked spot.
-                        xiao = bomb_trans.transform.position.x;
-                        Gdiao = bomb_trans.transform.position.y;
+                        savedX = bomb_trans.transform.position.x;
+                        savedY = bomb_trans.transform.position.y;
                         a461 = 100;
                         v228 = bomb_trans.transform.position;
                         v228.x = a461;
@@ -1856,25 +1856,25 @@ public partial class ingame_buttons : MonoBehaviour
                         v229.y = n692;
                         bomb_trans.transform.position = v229;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity);
-                        n82 = xiao;
-                        v230 = Dog.transform.position;
+                        spawned = (GameObject)Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity);
+                        n82 = savedX;
+                        v230 = spawned.transform.position;
                         v230.x = n82;
-                        Dog.transform.position = v230;
-                        n83 = Gdiao;
-                        v231 = Dog.transform.position;
+                        spawned.transform.position = v230;
+                        n83 = savedY;
+                        v231 = spawned.transform.position;
                         v231.y = n83;
-                        Dog.transform.position = v231;
+                        spawned.transform.position = v231;
                         // The bomb is spawned at z 19, in front of the fighters at z 40.
                         n84 = 19;
-                        v232 = Dog.transform.position;
+                        v232 = spawned.transform.position;
                         v232.z = n84;
-                        Dog.transform.position = v232;
+                        spawned.transform.position = v232;
                         // A bomb leaves no fighter behind, so the lane is released again right
                         // after the mark set above.
                         ActiveHumans2[ix] = 0;
-                        Dog.SendMessage("SetArray", 2);
-                        Dog.SendMessage("SetPosition", ix);
+                        spawned.SendMessage("SetArray", 2);
+                        spawned.SendMessage("SetPosition", ix);
                         // The bomb costs 300 from TotalCash on every commit.
                         TotalCash = TotalCash - 300;
                         ResetSingleButton(UnitType);
@@ -1885,8 +1885,8 @@ public partial class ingame_buttons : MonoBehaviour
                         float n86;
                         // The same read-then-park order as the bomb applies. superBomb spawns
                         // where the hand preview stood, at z 30.
-                        xiao = hand_obj.transform.position.x;
-                        Gdiao = hand_obj.transform.position.y;
+                        savedX = hand_obj.transform.position.x;
+                        savedY = hand_obj.transform.position.y;
                         n86 = 100;
                         v233 = hand_obj.transform.position;
                         v233.x = n86;
@@ -1896,22 +1896,22 @@ public partial class ingame_buttons : MonoBehaviour
                         v234.y = n86;
                         hand_obj.transform.position = v234;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(superBomb, new Vector3(0, 0, 0), Quaternion.identity);
-                        n86 = xiao;
-                        v235 = Dog.transform.position;
+                        spawned = (GameObject)Object.Instantiate(superBomb, new Vector3(0, 0, 0), Quaternion.identity);
+                        n86 = savedX;
+                        v235 = spawned.transform.position;
                         v235.x = n86;
-                        Dog.transform.position = v235;
-                        n86 = Gdiao;
-                        v236 = Dog.transform.position;
+                        spawned.transform.position = v235;
+                        n86 = savedY;
+                        v236 = spawned.transform.position;
                         v236.y = n86;
-                        Dog.transform.position = v236;
+                        spawned.transform.position = v236;
                         n86 = 30;
-                        v237 = Dog.transform.position;
+                        v237 = spawned.transform.position;
                         v237.z = n86;
-                        Dog.transform.position = v237;
+                        spawned.transform.position = v237;
                         ActiveHumans2[ix] = 0;
-                        Dog.SendMessage("SetArray", 2);
-                        Dog.SendMessage("SetPosition", ix);
+                        spawned.SendMessage("SetArray", 2);
+                        spawned.SendMessage("SetPosition", ix);
                         // The hand item is charged the same 300 as the bomb.
                         TotalCash = TotalCash - 300;
                         ResetSingleButton(UnitType);
@@ -1922,8 +1922,8 @@ public partial class ingame_buttons : MonoBehaviour
                         float n87;
                         // The rock takes the preview x and y, which is why its fixed preview
                         // height carries over.
-                        xiao = rock_trans.transform.position.x;
-                        Gdiao = rock_trans.transform.position.y;
+                        savedX = rock_trans.transform.position.x;
+                        savedY = rock_trans.transform.position.y;
                         n87 = 100;
                         v238 = rock_trans.transform.position;
                         v238.x = n87;
@@ -1933,32 +1933,32 @@ public partial class ingame_buttons : MonoBehaviour
                         v239.y = n87;
                         rock_trans.transform.position = v239;
                         audio2.SendMessage("PlayOneShot", audio_done);
-                        Dog = (GameObject)Object.Instantiate(the_rock, new Vector3(0, 0, 0), Quaternion.identity);
-                        n87 = xiao;
-                        v240 = Dog.transform.position;
+                        spawned = (GameObject)Object.Instantiate(the_rock, new Vector3(0, 0, 0), Quaternion.identity);
+                        n87 = savedX;
+                        v240 = spawned.transform.position;
                         v240.x = n87;
-                        Dog.transform.position = v240;
-                        n87 = Gdiao;
-                        v241 = Dog.transform.position;
+                        spawned.transform.position = v240;
+                        n87 = savedY;
+                        v241 = spawned.transform.position;
                         v241.y = n87;
-                        Dog.transform.position = v241;
-                        Dog.SendMessage("Add_PositionY", 2);
-                        Dog.SendMessage("Add_PositionX", ix);
+                        spawned.transform.position = v241;
+                        spawned.SendMessage("Add_PositionY", 2);
+                        spawned.SendMessage("Add_PositionX", ix);
                         // The rock is turned 90° about x and 180° about y. The water tiles and the
                         // tornado shadow get the same turn.
                         n87 = 90;
-                        v242 = Dog.transform.eulerAngles;
+                        v242 = spawned.transform.eulerAngles;
                         v242.x = n87;
-                        Dog.transform.eulerAngles = v242;
+                        spawned.transform.eulerAngles = v242;
                         n87 = 180;
-                        v243 = Dog.transform.eulerAngles;
+                        v243 = spawned.transform.eulerAngles;
                         v243.y = n87;
-                        Dog.transform.eulerAngles = v243;
+                        spawned.transform.eulerAngles = v243;
                         // The rock sits at z 41, just behind the fighters at 40.
                         n87 = 41;
-                        v244 = Dog.transform.position;
+                        v244 = spawned.transform.position;
                         v244.z = n87;
-                        Dog.transform.position = v244;
+                        spawned.transform.position = v244;
                         // A rock costs 200. It does not release the lane, so it keeps the lane
                         // taken like a fighter.
                         TotalCash = TotalCash - 200;
@@ -1974,8 +1974,8 @@ public partial class ingame_buttons : MonoBehaviour
                             float n88;
                             if (GAME_LEVEL > 18 && GAME_LEVEL <= 24)
                             {
-                                xiao = water_trans_special.transform.position.x;
-                                Gdiao = water_trans_special.transform.position.y;
+                                savedX = water_trans_special.transform.position.x;
+                                savedY = water_trans_special.transform.position.y;
                                 n88 = 100;
                                 v245 = water_trans_special.transform.position;
                                 v245.x = n88;
@@ -1994,11 +1994,11 @@ public partial class ingame_buttons : MonoBehaviour
                                 // preview y: 2.5 on the special levels, 2.2 elsewhere. For lane 0
                                 // on a normal level: -11.4 - 1.4 = -12.8 in x, and (1.2 +
                                 // offsetY2) + 2.2 = 3.4 + offsetY2 in y.
-                                n88 = xiao - 1.4f;
+                                n88 = savedX - 1.4f;
                                 v247 = waterTiles2[ix].transform.position;
                                 v247.x = n88;
                                 waterTiles2[ix].transform.position = v247;
-                                n88 = Gdiao + 2.5f;
+                                n88 = savedY + 2.5f;
                                 v248 = waterTiles2[ix].transform.position;
                                 v248.y = n88;
                                 waterTiles2[ix].transform.position = v248;
@@ -2019,8 +2019,8 @@ public partial class ingame_buttons : MonoBehaviour
                             }
                             else
                             {
-                                xiao = water_trans.transform.position.x;
-                                Gdiao = water_trans.transform.position.y;
+                                savedX = water_trans.transform.position.x;
+                                savedY = water_trans.transform.position.y;
                                 n88 = 100;
                                 v252 = water_trans.transform.position;
                                 v252.x = n88;
@@ -2032,11 +2032,11 @@ public partial class ingame_buttons : MonoBehaviour
                                 audio2.SendMessage("PlayOneShot", audio_done);
                                 WaterPlaced = 1;
                                 waterTiles2[ix] = (GameObject)Object.Instantiate(waterFull, new Vector3(0, 0, 0), Quaternion.identity);
-                                n88 = xiao - 1.4f;
+                                n88 = savedX - 1.4f;
                                 v254 = waterTiles2[ix].transform.position;
                                 v254.x = n88;
                                 waterTiles2[ix].transform.position = v254;
-                                n88 = Gdiao + 2.2f;
+                                n88 = savedY + 2.2f;
                                 v255 = waterTiles2[ix].transform.position;
                                 v255.y = n88;
                                 waterTiles2[ix].transform.position = v255;
@@ -2134,8 +2134,8 @@ public partial class ingame_buttons : MonoBehaviour
                 clicked_button = 0;
                 placing_unit = -1;
                 float n91;
-                xiao = bomb_trans.transform.position.x;
-                Gdiao = bomb_trans.transform.position.y;
+                savedX = bomb_trans.transform.position.x;
+                savedY = bomb_trans.transform.position.y;
                 n91 = 100;
                 v266 = bomb_trans.transform.position;
                 v266.x = n91;
@@ -2145,23 +2145,23 @@ public partial class ingame_buttons : MonoBehaviour
                 v267.y = n91;
                 bomb_trans.transform.position = v267;
                 audio2.SendMessage("PlayOneShot", audio_done);
-                Dog = (GameObject)Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity);
-                n91 = xiao;
-                v268 = Dog.transform.position;
+                spawned = (GameObject)Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity);
+                n91 = savedX;
+                v268 = spawned.transform.position;
                 v268.x = n91;
-                Dog.transform.position = v268;
-                n91 = Gdiao;
-                v269 = Dog.transform.position;
+                spawned.transform.position = v268;
+                n91 = savedY;
+                v269 = spawned.transform.position;
                 v269.y = n91;
-                Dog.transform.position = v269;
+                spawned.transform.position = v269;
                 n91 = 19;
-                v270 = Dog.transform.position;
+                v270 = spawned.transform.position;
                 v270.z = n91;
-                Dog.transform.position = v270;
+                spawned.transform.position = v270;
                 // The lane was never marked here, so a lane that a fighter occupies keeps its
                 // mark.
-                Dog.SendMessage("SetArray", 2);
-                Dog.SendMessage("SetPosition", ix);
+                spawned.SendMessage("SetArray", 2);
+                spawned.SendMessage("SetPosition", ix);
                 TotalCash = TotalCash - 300;
                 ResetSingleButton(UnitType);
                 UnitType = 0;
