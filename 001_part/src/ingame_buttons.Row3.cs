@@ -9,10 +9,10 @@ public partial class ingame_buttons : MonoBehaviour {
     /// UnitType back to 0.
     /// </summary>
     public virtual void SLineY3(int ix, int iy) {
-        GameObject a;
-        float b;
-        float g;
-        GameObject r;
+        GameObject spawned;
+        float savedX;
+        float savedY;
+        GameObject shadow;
         Vector3 trs;
         // A slot takes a new defender only when nothing stands on it and it holds no water. Any
         // other slot goes to the else branch, where only the bomb (7) and the hand (0) respond.
@@ -454,24 +454,24 @@ public partial class ingame_buttons : MonoBehaviour {
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
                     // Instantiate at the origin, then set x. The y and z are still 0 when
                     // Add_PositionY and Add_PositionX are delivered.
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(machado_shield, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(machado_shield, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     // SendMessage runs synchronously. The unit's handlers therefore see the row
                     // number 3, and then the slot index, before its y is moved onto the row.
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     // ResetSingleButton is called before UnitType is cleared, so it still receives
                     // the type that was just placed, not 0.
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.34f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 26) {
                     trs = machado_hammer_trans.transform.position;
                     trs.x = 100;
@@ -480,20 +480,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     machado_hammer_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(machado_hammer, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(machado_hammer, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.34f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 27) {
                     trs = machado_hammer_shield_trans.transform.position;
                     trs.x = 100;
@@ -502,20 +502,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     machado_hammer_shield_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(machado_hammer_shield, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(machado_hammer_shield, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.34f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 28) {
                     trs = machado_helmet_shield_trans.transform.position;
                     trs.x = 100;
@@ -524,20 +524,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     machado_helmet_shield_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(machado_helmet_shield, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(machado_helmet_shield, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.4f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.48f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 23) {
                     trs = arqueiro_golden_trans.transform.position;
                     trs.x = 100;
@@ -546,20 +546,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     arqueiro_golden_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(arqueiro_golden, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(arqueiro_golden, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.9f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     // Archer types 5, 23 and 24 draw on a shared cap. The subtraction is checked,
                     // so going below int.MinValue throws OverflowException instead of wrapping.
                     // Nothing here stops the cap from going negative.
@@ -572,20 +572,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     arqueiro_golden_helmet_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(arqueiro_golden_helmet, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(arqueiro_golden_helmet, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.9f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentArcherCap = checked(currentArcherCap - 1);
                 } else if (UnitType == 16) {
                     trs = knight_axe_trans.transform.position;
@@ -595,20 +595,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     knight_axe_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(knight_axe, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(knight_axe, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.46f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 17) {
                     trs = knight_golden_axe_trans.transform.position;
                     trs.x = 100;
@@ -617,20 +617,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     knight_golden_axe_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(knight_golden_axe, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(knight_golden_axe, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.46f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 18) {
                     trs = knight_golden_sword_trans.transform.position;
                     trs.x = 100;
@@ -639,20 +639,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     knight_golden_sword_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(knight_golden_sword, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(knight_golden_sword, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.36f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 19) {
                     trs = knight_golden_hammer_trans.transform.position;
                     trs.x = 100;
@@ -661,20 +661,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     knight_golden_hammer_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(knight_golden_hammer, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(knight_golden_hammer, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.46f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 14) {
                     trs = longbow_chainmail_trans.transform.position;
                     trs.x = 100;
@@ -685,20 +685,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     longbow_chainmail_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(longbow_chainmail, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(longbow_chainmail, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.25f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.9f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 15) {
                     trs = longbow_chainmailfull_trans.transform.position;
                     trs.x = 100;
@@ -707,20 +707,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     longbow_chainmailfull_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(longbow_chainmailfull, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(longbow_chainmailfull, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.25f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.9f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 20) {
                     trs = bolas_horns_trans.transform.position;
                     trs.x = 100;
@@ -729,20 +729,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     bolas_horns_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas_horns, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas_horns, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-12.2f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.27f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     // Bolas types 4, 20, 21 and 22 share currentBolasCap, decremented by one per
                     // placement under the same checked rule.
                     currentBolasCap = checked(currentBolasCap - 1);
@@ -754,20 +754,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     bolas_helmet_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas_helmet, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas_helmet, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-12.2f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.27f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentBolasCap = checked(currentBolasCap - 1);
                 } else if (UnitType == 22) {
                     trs = bolas_helmet_horns_trans.transform.position;
@@ -777,20 +777,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     bolas_helmet_horns_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas_helmet_horns, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas_helmet_horns, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-12.2f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.27f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentBolasCap = checked(currentBolasCap - 1);
                 } else if (UnitType == 13) {
                     trs = bacamarte_helmet_shotgun_trans.transform.position;
@@ -800,20 +800,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     bacamarte_helmet_shotgun_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(humano_shotgun_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(humano_shotgun_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.3f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     // Shotgun types 1, 11, 12 and 13 share currentShotgunCap. Longbows (2, 14,
                     // 15), knights and axe units lower no cap here.
                     currentShotgunCap = checked(currentShotgunCap - 1);
@@ -825,20 +825,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     bacamarte_helmet_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(humano_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(humano_helmet_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.5f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentShotgunCap = checked(currentShotgunCap - 1);
                 } else if (UnitType == 11) {
                     trs = bacamarte_shotgun_trans.transform.position;
@@ -848,20 +848,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     bacamarte_shotgun_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(humano_shotgun_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(humano_shotgun_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.5f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentShotgunCap = checked(currentShotgunCap - 1);
                 } else if (UnitType == 1) {
                     trs = bacamarte_trans.transform.position;
@@ -871,20 +871,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     bacamarte_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(humano_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(humano_bacamarte, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.3f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.5f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentShotgunCap = checked(currentShotgunCap - 1);
                 } else if (UnitType == 2) {
                     trs = longbow_trans.transform.position;
@@ -894,20 +894,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40.03f;
                     longbow_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(longbow, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(longbow, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.7f) + (ix * 2.25f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.9f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 3) {
                     trs = knight_trans.transform.position;
                     trs.x = 100;
@@ -916,20 +916,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     knight_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(knight, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(knight, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.5f) + (ix * 2.22f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.46f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 4) {
                     trs = bolas_trans.transform.position;
                     trs.x = 100;
@@ -938,20 +938,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     bolas_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(gajo_das_bolas, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-12.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.27f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentBolasCap = checked(currentBolasCap - 1);
                 } else if (UnitType == 5) {
                     trs = arqueiro_trans.transform.position;
@@ -961,20 +961,20 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     arqueiro_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(arqueiro, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(arqueiro, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-0.9f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     currentArcherCap = checked(currentArcherCap - 1);
                 } else if (UnitType == 6) {
                     trs = machado_trans.transform.position;
@@ -984,25 +984,25 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     machado_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(machado, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(machado, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
                     trs.x = (-11.2f) + (ix * 2.26f);
-                    a.transform.position = trs;
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
+                    spawned.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
-                    trs = a.transform.position;
+                    trs = spawned.transform.position;
                     trs.y = (-1.34f) + (offsetY3);
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     trs.z = 30;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                 } else if (UnitType == 7) {
                     // The bomb's spawn point is read from the preview before the preview is
                     // parked. Parking first would drop the bomb at x 100, y 40.
-                    b = bomb_trans.transform.position.x;
-                    g = bomb_trans.transform.position.y;
+                    savedX = bomb_trans.transform.position.x;
+                    savedY = bomb_trans.transform.position.y;
                     trs = bomb_trans.transform.position;
                     trs.x = 100;
                     bomb_trans.transform.position = trs;
@@ -1010,24 +1010,24 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     bomb_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
-                    trs.x = b;
-                    a.transform.position = trs;
-                    trs = a.transform.position;
-                    trs.y = g;
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
+                    trs.x = savedX;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
+                    trs.y = savedY;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     // The bomb is placed at z 19, in front of the units at 30.
                     trs.z = 19;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     // A bomb does not occupy the slot, so the flag set just above is cleared
                     // again.
                     ActiveHumans3[ix] = 0;
                     // Bombs get the row and slot as SetArray and SetPosition, not Add_PositionY and
                     // Add_PositionX.
-                    a.SendMessage("SetArray", 3);
-                    a.SendMessage("SetPosition", ix);
+                    spawned.SendMessage("SetArray", 3);
+                    spawned.SendMessage("SetPosition", ix);
                     // The bomb costs 300, checked, so an int underflow throws. Cash is not
                     // compared with the price here.
                     TotalCash = checked(TotalCash - 300);
@@ -1036,8 +1036,8 @@ public partial class ingame_buttons : MonoBehaviour {
                 } else if (UnitType == 0) {
                     // Same read-before-park order as the bomb: the hand's last position becomes
                     // the superBomb's position.
-                    b = hand_obj.transform.position.x;
-                    g = hand_obj.transform.position.y;
+                    savedX = hand_obj.transform.position.x;
+                    savedY = hand_obj.transform.position.y;
                     trs = hand_obj.transform.position;
                     trs.x = 100;
                     hand_obj.transform.position = trs;
@@ -1045,29 +1045,29 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     hand_obj.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(superBomb, new Vector3(0, 0, 0), Quaternion.identity)));
-                    trs = a.transform.position;
-                    trs.x = b;
-                    a.transform.position = trs;
-                    trs = a.transform.position;
-                    trs.y = g;
-                    a.transform.position = trs;
-                    trs = a.transform.position;
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(superBomb, new Vector3(0, 0, 0), Quaternion.identity)));
+                    trs = spawned.transform.position;
+                    trs.x = savedX;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
+                    trs.y = savedY;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
                     // The superBomb sits at z 34, behind the units at 30, unlike the normal bomb
                     // at 19.
                     trs.z = 34;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     ActiveHumans3[ix] = 0;
-                    a.SendMessage("SetArray", 3);
-                    a.SendMessage("SetPosition", ix);
+                    spawned.SendMessage("SetArray", 3);
+                    spawned.SendMessage("SetPosition", ix);
                     TotalCash = checked(TotalCash - 300);
                     ResetSingleButton(UnitType);
                     UnitType = 0;
                 } else if (UnitType == 8) {
                     // The rock copies the preview's x and y, including the row-independent y set
                     // during preview.
-                    b = rock_trans.transform.position.x;
-                    g = rock_trans.transform.position.y;
+                    savedX = rock_trans.transform.position.x;
+                    savedY = rock_trans.transform.position.y;
                     trs = rock_trans.transform.position;
                     trs.x = 100;
                     rock_trans.transform.position = trs;
@@ -1075,28 +1075,28 @@ public partial class ingame_buttons : MonoBehaviour {
                     trs.y = 40;
                     rock_trans.transform.position = trs;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
-                    a = ((GameObject)(UnityEngine.Object.Instantiate(the_rock, new Vector3(0, 0, 0), Quaternion.identity)));
+                    spawned = ((GameObject)(UnityEngine.Object.Instantiate(the_rock, new Vector3(0, 0, 0), Quaternion.identity)));
                     // The rock gets its row and slot before any position is set. Its handlers see
                     // it at the origin.
-                    a.SendMessage("Add_PositionY", 3);
-                    a.SendMessage("Add_PositionX", ix);
-                    trs = a.transform.position;
-                    trs.x = b;
-                    a.transform.position = trs;
-                    trs = a.transform.position;
-                    trs.y = g;
-                    a.transform.position = trs;
+                    spawned.SendMessage("Add_PositionY", 3);
+                    spawned.SendMessage("Add_PositionX", ix);
+                    trs = spawned.transform.position;
+                    trs.x = savedX;
+                    spawned.transform.position = trs;
+                    trs = spawned.transform.position;
+                    trs.y = savedY;
+                    spawned.transform.position = trs;
                     // Rotating 90 about x and 180 about y is the same orientation given to water
                     // tiles and the shadow item.
-                    trs = a.transform.eulerAngles;
+                    trs = spawned.transform.eulerAngles;
                     trs.x = 90;
-                    a.transform.eulerAngles = trs;
-                    trs = a.transform.eulerAngles;
+                    spawned.transform.eulerAngles = trs;
+                    trs = spawned.transform.eulerAngles;
                     trs.y = 180;
-                    a.transform.eulerAngles = trs;
-                    trs = a.transform.position;
+                    spawned.transform.eulerAngles = trs;
+                    trs = spawned.transform.position;
                     trs.z = 31;
-                    a.transform.position = trs;
+                    spawned.transform.position = trs;
                     // The rock costs 200 and keeps the slot marked occupied, so no defender or
                     // water can later go there.
                     TotalCash = checked(TotalCash - 200);
@@ -1107,8 +1107,8 @@ public partial class ingame_buttons : MonoBehaviour {
                     // between changes it, so this test always passes on this path.
                     if (waterBoolean3[ix] == 0) {
                         if (GAME_LEVEL > 18 && GAME_LEVEL <= 24) {
-                            b = water_trans_special.transform.position.x;
-                            g = water_trans_special.transform.position.y;
+                            savedX = water_trans_special.transform.position.x;
+                            savedY = water_trans_special.transform.position.y;
                             trs = water_trans_special.transform.position;
                             trs.x = 100;
                             water_trans_special.transform.position = trs;
@@ -1126,10 +1126,10 @@ public partial class ingame_buttons : MonoBehaviour {
                             // The tile is offset from the preview. For example, a regular preview
                             // at slot 2 with offsetY3 0 is at x -6.9, y -1.7, which gives a tile
                             // at -8.3, 0.8.
-                            trs.x = b - 1.4f;
+                            trs.x = savedX - 1.4f;
                             waterTiles3[ix].transform.position = trs;
                             trs = waterTiles3[ix].transform.position;
-                            trs.y = g + 2.3f;
+                            trs.y = savedY + 2.3f;
                             waterTiles3[ix].transform.position = trs;
                             trs = waterTiles3[ix].transform.eulerAngles;
                             trs.x = 90;
@@ -1143,8 +1143,8 @@ public partial class ingame_buttons : MonoBehaviour {
                             trs.z = 62;
                             waterTiles3[ix].transform.position = trs;
                         } else {
-                            b = water_trans.transform.position.x;
-                            g = water_trans.transform.position.y;
+                            savedX = water_trans.transform.position.x;
+                            savedY = water_trans.transform.position.y;
                             trs = water_trans.transform.position;
                             trs.x = 100;
                             water_trans.transform.position = trs;
@@ -1155,10 +1155,10 @@ public partial class ingame_buttons : MonoBehaviour {
                             WaterPlaced = 1;
                             waterTiles3[ix] = ((GameObject)(UnityEngine.Object.Instantiate(waterFull, new Vector3(0, 0, 0), Quaternion.identity)));
                             trs = waterTiles3[ix].transform.position;
-                            trs.x = b - 1.4f;
+                            trs.x = savedX - 1.4f;
                             waterTiles3[ix].transform.position = trs;
                             trs = waterTiles3[ix].transform.position;
-                            trs.y = g + 2.5f;
+                            trs.y = savedY + 2.5f;
                             waterTiles3[ix].transform.position = trs;
                             trs = waterTiles3[ix].transform.eulerAngles;
                             trs.x = 90;
@@ -1184,23 +1184,23 @@ public partial class ingame_buttons : MonoBehaviour {
                 } else if (UnitType == 10) {
                     // The shadow item spawns at the origin and then copies the preview's position,
                     // so this must happen before the preview is parked below.
-                    r = ((GameObject)(UnityEngine.Object.Instantiate(TornoShadow, new Vector3(0, 0, 0), Quaternion.identity)));
-                    r.transform.position = TornoTrans.transform.position;
-                    trs = r.transform.eulerAngles;
+                    shadow = ((GameObject)(UnityEngine.Object.Instantiate(TornoShadow, new Vector3(0, 0, 0), Quaternion.identity)));
+                    shadow.transform.position = TornoTrans.transform.position;
+                    trs = shadow.transform.eulerAngles;
                     trs.x = 90;
-                    r.transform.eulerAngles = trs;
-                    trs = r.transform.eulerAngles;
+                    shadow.transform.eulerAngles = trs;
+                    trs = shadow.transform.eulerAngles;
                     trs.y = 180;
-                    r.transform.eulerAngles = trs;
+                    shadow.transform.eulerAngles = trs;
                     trs = TornoTrans.transform.position;
                     trs.x = 100;
                     TornoTrans.transform.position = trs;
                     trs = TornoTrans.transform.position;
                     trs.y = 40;
                     TornoTrans.transform.position = trs;
-                    r.SendMessage("verificaGolden", 3);
+                    shadow.SendMessage("verificaGolden", 3);
                     // plusMinusDegl2 receives -2.15 as sent, and only after verificaGolden.
-                    r.SendMessage("plusMinusDegl2", (-2.15f));
+                    shadow.SendMessage("plusMinusDegl2", (-2.15f));
                     ActiveHumans3[ix] = 0;
                     audio2.SendMessage("Play_Mosquete_2", audio_done);
                     ResetSingleButton(UnitType);
@@ -1229,8 +1229,8 @@ public partial class ingame_buttons : MonoBehaviour {
                 } else {
                     if (placing_unit == 2) {
                         // Read-before-park order again: the bomb lands where its preview was.
-                        b = bomb_trans.transform.position.x;
-                        g = bomb_trans.transform.position.y;
+                        savedX = bomb_trans.transform.position.x;
+                        savedY = bomb_trans.transform.position.y;
                         trs = bomb_trans.transform.position;
                         trs.x = 100;
                         bomb_trans.transform.position = trs;
@@ -1238,20 +1238,20 @@ public partial class ingame_buttons : MonoBehaviour {
                         trs.y = 40;
                         bomb_trans.transform.position = trs;
                         audio2.SendMessage("Play_Mosquete_2", audio_done);
-                        a = ((GameObject)(UnityEngine.Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity)));
-                        trs = a.transform.position;
-                        trs.x = b;
-                        a.transform.position = trs;
-                        trs = a.transform.position;
-                        trs.y = g;
-                        a.transform.position = trs;
-                        trs = a.transform.position;
+                        spawned = ((GameObject)(UnityEngine.Object.Instantiate(bomb, new Vector3(0, 0, 0), Quaternion.identity)));
+                        trs = spawned.transform.position;
+                        trs.x = savedX;
+                        spawned.transform.position = trs;
+                        trs = spawned.transform.position;
+                        trs.y = savedY;
+                        spawned.transform.position = trs;
+                        trs = spawned.transform.position;
                         trs.z = 19;
-                        a.transform.position = trs;
+                        spawned.transform.position = trs;
                         // The slot keeps its occupied flag, so a unit standing there still holds
                         // it.
-                        a.SendMessage("SetArray", 3);
-                        a.SendMessage("SetPosition", ix);
+                        spawned.SendMessage("SetArray", 3);
+                        spawned.SendMessage("SetPosition", ix);
                         // As in the free-slot confirm, placing_unit and clicked_button are reset
                         // on this path.
                         clicked_button = 0;
