@@ -1303,9 +1303,9 @@ else if(UnitType == 7){
 // The bomb takes its spot from the marker, so the marker x and y must be read before the marker is
 // parked at 100/40.
 Vector3 NewxPos25 = bomb_trans.transform.position;
-float cashRemove1 = NewxPos25.x;
+float savedX = NewxPos25.x;
 Vector3 NewyPos25 = bomb_trans.transform.position;
-float cashRemoveY = NewyPos25.y;
+float savedY = NewyPos25.y;
 int NewPosX1081 = 100 ;
 Vector3 NewSPos252 = bomb_trans.transform.position;
 NewSPos252.x = NewPosX1081;
@@ -1316,12 +1316,12 @@ NewSPos253.y = NewPosX1181;
 bomb_trans.transform.position = NewSPos253;
 audio2.SendMessage("PlaySnd" , audio_done);
 value = UnityEngine.Object.Instantiate(this.bomb, new Vector3(), Quaternion.identity) as GameObject;
-float NewxPos2 = cashRemove1;
+float NewxPos2 = savedX;
 Vector3 NewxPos3 = value.transform.position;
 float NewPosX1681 = NewxPos2;
 NewxPos3.x = NewPosX1681;
 value.transform.position = NewxPos3;
-float NewyPosY = cashRemoveY;
+float NewyPosY = savedY;
 Vector3 NewYPos = value.transform.position;
 float NewPosX1281 = NewyPosY ;
 NewYPos.y = NewPosX1281;
@@ -1343,9 +1343,9 @@ else if(UnitType == 0){
 // The hand places superBomb at the hand marker's last position. It is read before parking, like
 // the bomb.
 Vector3 NewxPos26 = hand_obj.transform.position;
-float cashRemove2 = NewxPos26.x;
+float savedX = NewxPos26.x;
 Vector3 NewyPos26 = hand_obj.transform.position;
-float cashRemoveY1 = NewyPos26.y;
+float savedY = NewyPos26.y;
 int NewPosX1082 = 100 ;
 Vector3 NewSPos255 = hand_obj.transform.position;
 NewSPos255.x = NewPosX1082;
@@ -1356,12 +1356,12 @@ NewSPos256.y = NewPosX1182;
 hand_obj.transform.position = NewSPos256;
 audio2.SendMessage("PlaySnd" , audio_done);
 value = UnityEngine.Object.Instantiate(this.superBomb, new Vector3(), Quaternion.identity) as GameObject;
-float NewxPos4 = cashRemove2;
+float NewxPos4 = savedX;
 Vector3 NewxPos5 = value.transform.position;
 float NewPosX1682 = NewxPos4;
 NewxPos5.x = NewPosX1682;
 value.transform.position = NewxPos5;
-float NewyPos1 = cashRemoveY1;
+float NewyPos1 = savedY;
 Vector3 NewyPos2 = value.transform.position;
 float NewPosX1282 = NewyPos1;
 NewyPos2.y = NewPosX1282;
@@ -1381,9 +1381,9 @@ UnitType = 0;
 else if(UnitType == 8){
 // The rock copies the marker position, including its fixed y, before the marker is parked.
 Vector3 NewxPos27 = rock_trans.transform.position;
-float cashRemove3 = NewxPos27.x;
+float savedX = NewxPos27.x;
 Vector3 NewyPos27 = rock_trans.transform.position;
-float cashRemoveY2 = NewyPos27.y;
+float savedY = NewyPos27.y;
 int NewPosX1083 = 100 ;
 Vector3 NewSPos258 = rock_trans.transform.position;
 NewSPos258.x = NewPosX1083;
@@ -1394,12 +1394,12 @@ NewSPos259.y = NewPosX1183;
 rock_trans.transform.position = NewSPos259;
 audio2.SendMessage("PlaySnd" , audio_done);
 value = UnityEngine.Object.Instantiate(this.the_rock, new Vector3(), Quaternion.identity) as GameObject;
-float NewxPos6 = cashRemove3;
+float NewxPos6 = savedX;
 Vector3 NewxPos7 = value.transform.position;
 float NewPosX1683 = NewxPos6;
 NewxPos7.x = NewPosX1683;
 value.transform.position = NewxPos7;
-float NewyPos3 = cashRemoveY2;
+float NewyPos3 = savedY;
 Vector3 NewyPos4 = value.transform.position;
 float NewPosX1283 = NewyPos3;
 NewyPos4.y = NewPosX1283;
@@ -1573,8 +1573,8 @@ bomb_trans.transform.position = NewSPos276;
 clicked_button = 0;
 placing_unit = -1;
 Vector3 NewxPos30 = bomb_trans.transform.position;
-float cashRemove4 = NewxPos30.x;
-float cashRemove5 = (bomb_trans.transform.position.y);
+float savedX = NewxPos30.x;
+float savedY = (bomb_trans.transform.position.y);
 int NewPosX3585 = 100 ;
 Vector3 NewSPos277 = bomb_trans.transform.position;
 NewSPos277.x = NewPosX3585;
@@ -1585,12 +1585,12 @@ NewSPos278.y = NewPosX3685;
 bomb_trans.transform.position = NewSPos278;
 audio2.SendMessage("PlaySnd" , audio_done);
 value = UnityEngine.Object.Instantiate(this.bomb, new Vector3(), Quaternion.identity) as GameObject;
-float NewxPos7 = cashRemove4;
+float NewxPos7 = savedX;
 Vector3 NewxPos8 = value.transform.position;
 float NewPosX1587 = NewxPos7;
 NewxPos8.x = NewPosX1587;
 value.transform.position = NewxPos8;
-float NewyPos7 = cashRemove5;
+float NewyPos7 = savedY;
 // offsetY is added again on top of the marker y, which already included it. With offsetY 0.5 and
 // ix 0, the marker is at 4.1 and the bomb at 4.6.
 float NewyPosY1 = NewyPos7+offsetY ;
