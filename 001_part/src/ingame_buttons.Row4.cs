@@ -517,10 +517,9 @@ public partial class ingame_buttons : MonoBehaviour {
 						bombaclone.transform.position = new Vector3(xPosition, bombaclone.transform.position.y, bombaclone.transform.position.z);
 						float yPosition = bombaY;
 						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, yPosition, bombaclone.transform.position.z);
-						// The value named bombHealth is used as the clone's z depth (19), not sent
-						// as health. The row goes in the SetArray message below.
-						int bombHealth = 19;
-						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
+						// The row goes in the SetArray message below.
+						int bombDepth = 19;
+						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombDepth);
 						// A bomb does not take the cell, so the occupied mark set at the start of
 						// the click is cleared.
 						ActiveHumans4[ix]=0;
@@ -543,8 +542,8 @@ public partial class ingame_buttons : MonoBehaviour {
 						bombaclone.transform.position = new Vector3(xPosition, bombaclone.transform.position.y, bombaclone.transform.position.z);
 						float yPosition = bombaY;
 						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, yPosition, bombaclone.transform.position.z);
-						int bombHealth = 30;
-						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
+						int bombDepth = 30;
+						bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombDepth);
 						ActiveHumans4[ix]=0;
 						bombaclone.SendMessage("SetArray", 4);
 						bombaclone.SendMessage("SetPosition", ix);
@@ -570,10 +569,10 @@ public partial class ingame_buttons : MonoBehaviour {
 						// board. The same pair is used for water and the tornado shadow.
 						rockclone.transform.eulerAngles = new Vector3(90, rockclone.transform.eulerAngles.y, rockclone.transform.eulerAngles.z);
 						rockclone.transform.eulerAngles = new Vector3(rockclone.transform.eulerAngles.x, 180, rockclone.transform.eulerAngles.z);
-						// The value named rockHealth is the depth (21). The rock costs 200 and,
-						// unlike the bomb, leaves ActiveHumans4 set, so the cell stays blocked.
-						float rockHealth = 21;
-						rockclone.transform.position = new Vector3(rockclone.transform.position.x, rockclone.transform.position.y, rockHealth);
+						// The rock costs 200 and, unlike the bomb, leaves ActiveHumans4 set, so the
+						// cell stays blocked.
+						float rockDepth = 21;
+						rockclone.transform.position = new Vector3(rockclone.transform.position.x, rockclone.transform.position.y, rockDepth);
 						TotalCash -=  200;
 						ResetSingleButton(UnitType);
 						UnitType = 0;
@@ -664,8 +663,8 @@ public partial class ingame_buttons : MonoBehaviour {
 				bombaclone.transform.position = new Vector3(xPosition, bombaclone.transform.position.y, bombaclone.transform.position.z);
 				float yPosition = bombaY;
 				bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, yPosition, bombaclone.transform.position.z);
-				int bombHealth = 19;
-				bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombHealth);
+				int bombDepth = 19;
+				bombaclone.transform.position = new Vector3(bombaclone.transform.position.x, bombaclone.transform.position.y, bombDepth);
 				bombaclone.SendMessage("SetArray", 4);
 				bombaclone.SendMessage("SetPosition", ix);
 				TotalCash -=  300;
