@@ -42,8 +42,8 @@ public class moveArcher : MonoBehaviour
         // Until this delay ends, main_gui is null, and Move_Archer does nothing because it checks
         // main_gui.
         MainScene = GameObject.FindWithTag("MainScene");
-        GameObject gblocos10 = GameObject.FindWithTag("MainScene");
-        main_gui = (ingame_buttons) gblocos10.GetComponent(typeof(ingame_buttons)); 
+        GameObject battle = GameObject.FindWithTag("MainScene");
+        main_gui = (ingame_buttons) battle.GetComponent(typeof(ingame_buttons)); 
     }
     
     public virtual void  SetY ( float yy  ){

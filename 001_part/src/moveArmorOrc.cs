@@ -67,9 +67,9 @@ public class moveArmorOrc : MonoBehaviour
 
         Died = 0;
 
-        // Throws if no object carries the "main_gui" tag, because gblocos10 would be null.
-        GameObject gblocos10 = GameObject.FindWithTag("MainScene");
-        main_gui = ((ingame_buttons)(gblocos10.GetComponent(typeof(ingame_buttons))));			
+        // Throws if no object carries the "MainScene" tag, because battle would be null.
+        GameObject battle = GameObject.FindWithTag("MainScene");
+        main_gui = ((ingame_buttons)(battle.GetComponent(typeof(ingame_buttons))));			
     }
 
     public virtual void SetY(float yy)

@@ -51,8 +51,8 @@ public class moveDragon : MonoBehaviour
 
         Died = 0;
 
-        GameObject gblocos10 = GameObject.FindWithTag("MainScene");
-        main_gui = ((ingame_buttons)(gblocos10.GetComponent(typeof(ingame_buttons))));	
+        GameObject battle = GameObject.FindWithTag("MainScene");
+        main_gui = ((ingame_buttons)(battle.GetComponent(typeof(ingame_buttons))));	
     }
 
     public virtual void SetY(float yy)

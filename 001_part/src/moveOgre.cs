@@ -50,9 +50,9 @@ public class moveOgre : MonoBehaviour
 			// still.
 			this.gameObject.SendMessage("Advance");
 			this.Died = 0;
-			GameObject gblocos10 = GameObject.FindWithTag("MainScene");
+			GameObject battle = GameObject.FindWithTag("MainScene");
 			// Until this runs main_gui is null and Update does not move the enemy.
-			this.main_gui = ((ingame_buttons)gblocos10.GetComponent(typeof(ingame_buttons)));
+			this.main_gui = ((ingame_buttons)battle.GetComponent(typeof(ingame_buttons)));
 		}
 
 		public virtual void SetY(float yy)

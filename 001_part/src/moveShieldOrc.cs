@@ -40,8 +40,8 @@ public class moveShieldOrc : MonoBehaviour
 			
 			this.gameObject.SendMessage("Advance");
 			this.Died = 0;
-			GameObject gblocos10 = GameObject.FindWithTag("MainScene");
-			this.main_gui = ((ingame_buttons)gblocos10.GetComponent(typeof(ingame_buttons)));
+			GameObject battle = GameObject.FindWithTag("MainScene");
+			this.main_gui = ((ingame_buttons)battle.GetComponent(typeof(ingame_buttons)));
 		}
 
 		public virtual void SetY(float yy)
