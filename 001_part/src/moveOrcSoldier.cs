@@ -233,17 +233,11 @@ public class moveOrcSoldier : MonoBehaviour
 		public virtual IEnumerator Burning()
 		{
 			this.Died = 1;
-			float time1;
+			float pos = this.gameObject.transform.position.z + 1;
 			
-			float pos = time1 = this.gameObject.transform.position.z + 1;
-			
-			Vector3 time2;
-			
-			Vector3 aux = time2 = this.gameObject.transform.position;
-			float time3;
-			aux.z = time3 = pos;
-			Vector3 time4;
-			this.gameObject.transform.position = time4 = aux;
+			Vector3 aux = this.gameObject.transform.position;
+			aux.z = pos;
+			this.gameObject.transform.position = aux;
 			yield return new WaitForSeconds(2);
 			Object.Destroy(this.gameObject);
 		}
@@ -255,30 +249,18 @@ public class moveOrcSoldier : MonoBehaviour
 		public virtual IEnumerator Dead()
 		{
 			this.Died = 1;
-			float time1;
+			float pos = this.gameObject.transform.position.z + 1;
 			
-			float pos = time1 = this.gameObject.transform.position.z + 1;
-			
-			Vector3 time2;
-			
-			Vector3 aux = time2 = this.gameObject.transform.position;
-			float time3;
-			aux.z = time3 = pos;
-			Vector3 time4;
-			this.gameObject.transform.position = time4 = aux;
+			Vector3 aux = this.gameObject.transform.position;
+			aux.z = pos;
+			this.gameObject.transform.position = aux;
 			GameObject unidade = ((GameObject)(Instantiate(this.MakeScore, new Vector3(0, 0, 0), Quaternion.identity)));
 			unidade.transform.position = this.transform.position;
-			int time5;
+			int auxpoz = 6;
 			
-			int auxpoz = time5 = 6;
-			
-			Vector3 time6;
-			
-			Vector3 auxposicao = time6 = unidade.transform.position;
-			float time7;
-			auxposicao.z = time7 = auxpoz;
-			Vector3 time8;
-			unidade.transform.position = time8 = auxposicao;
+			Vector3 auxposicao = unidade.transform.position;
+			auxposicao.z = auxpoz;
+			unidade.transform.position = auxposicao;
 			yield return new WaitForSeconds(2);
 			this.main_gui.SendMessage("Add_Score");
 			Object.Destroy(this.gameObject);
