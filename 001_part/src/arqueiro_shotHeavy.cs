@@ -17,6 +17,11 @@ public class arqueiro_shotHeavy : MonoBehaviour {
 	// Update is called once per frame
 	public virtual void  Update (){
 		
+		// Orcs spawn at x 15, so an arrow past 16 that has hit nothing can hit nothing more.
+		if(this.transform.position.x > 16){
+			Destroy(this.gameObject);
+			return;
+		}
 		
 		// At three times real time the arrow stays hidden and still for about 0.4 seconds before
 		// passing 1.2.
