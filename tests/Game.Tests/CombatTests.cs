@@ -55,17 +55,18 @@ namespace Game.Tests
 			GameObject orc = PlaceAheadOfAnOrc(7);
 			Assert.Equal(1, battle.WaterPlaced);
 			var walker = (MonoBehaviour)orc.GetComponents(typeof(MonoBehaviour)).First(s => s.GetType().Name.StartsWith("move"));
-			for (int step = 0; step < 60 && (int)walker.GetType().GetField("Down").GetValue(walker) == 0; step++)
+			int Down() => (int)walker.GetType().GetField("Down").GetValue(walker);
+			for (int step = 0; step < 60 && Down() == 0; step++)
 			{
 				Do("wait 0.25");
 			}
-			Assert.Equal(1, (int)walker.GetType().GetField("Down").GetValue(walker));
+			Assert.Equal(1, Down());
 			float x = orc.transform.position.x;
 			Do("wait 1");
 			float wading = x - orc.transform.position.x;
 			Assert.InRange(wading, 0.1f, 0.7f);
 
-			for (int step = 0; step < 60 && (int)walker.GetType().GetField("Down").GetValue(walker) == 1; step++)
+			for (int step = 0; step < 60 && Down() == 1; step++)
 			{
 				Do("wait 0.25");
 			}
