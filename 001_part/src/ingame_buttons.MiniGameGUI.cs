@@ -309,10 +309,13 @@ public partial class ingame_buttons : MonoBehaviour
                 int timeLeft = 0;
                 if (minigame_started == 1)
                 {
-                    // The countdown loses 0.2 per second of deltaTime, so a value of 10 lasts 50
-                    // seconds. It is clamped at 0. minigameOver is started on every pass that sees
-                    // 0, not only the first.
-                    minigameTime = (float)(minigameTime - (0.2f * Time.deltaTime));
+                    // The countdown loses 0.2 per second of deltaTime, taken on the repaint pass
+                    // alone, so a value of 10 lasts 50 seconds. It is clamped at 0. minigameOver is
+                    // started on every pass that sees 0, not only the first.
+                    if (UnityEngine.Event.current.type == EventType.Repaint)
+                    {
+                        minigameTime = (float)(minigameTime - (0.2f * Time.deltaTime));
+                    }
                     if (!(minigameTime > 0))
                     {
                         minigameTime = 0;
@@ -467,7 +470,10 @@ public partial class ingame_buttons : MonoBehaviour
                     int timeLeft = 0;
                     if (minigame_started == 1)
                     {
-                        minigameTime = (float)(minigameTime - (0.2f * Time.deltaTime));
+                        if (UnityEngine.Event.current.type == EventType.Repaint)
+                        {
+                            minigameTime = (float)(minigameTime - (0.2f * Time.deltaTime));
+                        }
                         if (!(minigameTime > 0))
                         {
                             minigameTime = 0;

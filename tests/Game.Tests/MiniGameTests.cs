@@ -38,7 +38,10 @@ namespace Game.Tests
 			Assert.Equal(cash + 60, battle.TotalCash);
 			Assert.Contains("SendMessage hit has no receiver!", Log);
 
+			// The clock loses 0.2 a second on each frame's repaint pass alone: 21 lasts 105 seconds.
 			Do("wait 50");
+			Assert.DoesNotContain("\"Congratulations, by defeating the Ogres\"", Drawn);
+			Do("wait 55");
 			Assert.Contains("\"Congratulations, by defeating the Ogres\"", Drawn);
 			Assert.DoesNotContain("Play defeat_tune on MainScene", Log);
 			Do("click 220 400", "wait 1");
@@ -69,6 +72,8 @@ namespace Game.Tests
 			Assert.False(orc);
 
 			Do("wait 55");
+			Assert.DoesNotContain("\"Congratulations, by defeating the Ogres\"", Drawn);
+			Do("wait 50");
 			Assert.Contains("\"Congratulations, by defeating the Ogres\"", Drawn);
 			Do("click 220 400", "wait 1");
 			Assert.Equal(6, PlayerPrefs.GetInt("Level_Number"));
