@@ -384,10 +384,13 @@ public partial class ingame_buttons : MonoBehaviour
                 // is 0.
                 if (minigame_music_started == 0)
                 {
-                    shoot_seta += Time.deltaTime;
-                    // Shots are limited to one per 2 seconds through shoot_seta, and only while
-                    // OrcDie does not exceed OrcsToKill. The timer resets only when a shot is
-                    // fired.
+                    if (UnityEngine.Event.current.type == EventType.Repaint)
+                    {
+                        shoot_seta += Time.deltaTime;
+                    }
+                    // Shots are limited to one per 2 seconds through shoot_seta, counted on the
+                    // repaint pass, and only while OrcDie does not exceed OrcsToKill. The timer
+                    // resets only when a shot is fired.
                     if (!(shoot_seta < 2f) && UnityEngine.Event.current.type == EventType.MouseDown && OrcDie <= OrcsToKill)
                     {
                         shoot_seta = 0;

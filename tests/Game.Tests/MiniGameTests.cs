@@ -34,7 +34,10 @@ namespace Game.Tests
 			Do("wait 3");
 			int cash = battle.TotalCash;
 			GameObject archer = GameObject.FindGameObjectsWithTag(Tags.enemy1).OrderBy(a => a.transform.position.z).First();
-			Do(At(archer), "wait 2", At(archer));
+			// One shot in 2 seconds: a click 1.5 s after a shot does not fire.
+			Do(At(archer), "wait 1.5", At(archer));
+			Assert.Equal(cash + 30, battle.TotalCash);
+			Do("wait 1", At(archer));
 			Assert.Equal(cash + 60, battle.TotalCash);
 			Assert.Contains("SendMessage hit has no receiver!", Log);
 
